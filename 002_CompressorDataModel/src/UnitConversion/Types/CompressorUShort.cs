@@ -1,0 +1,25 @@
+using CompressorData.Model;
+
+namespace CompressorData.Model.UnitConversion.Types
+{
+    #region Standard Type - CompressorUShort
+
+    /// <summary>
+    /// 16-bit value limited to the Mask bits, and RetainUnmaskedValues keeps the other bits on
+    /// write.
+    /// </summary>
+    public class CompressorUShort : CompressorVariable<ushort>
+    {
+        public override string AddressString { get; }
+
+        [GeneratedProperty(GeneratedProperty.VariablePropertyType.Mask)]
+        public ushort Mask { get; set; }
+
+        [GeneratedProperty(GeneratedProperty.VariablePropertyType.Parameter)]
+        public bool RetainUnmaskedValues { get; set; }
+
+        public override object Value { get; set; }
+    }
+
+    #endregion
+}

@@ -1,0 +1,17 @@
+using System;
+using CompressorData.Model.UnitConversion;
+using Logging;
+
+namespace CompressorData.Model.UnitConversion.Types
+{
+    #region Standard Type - Index
+
+    /// <summary>
+    /// Unsigned 16-bit index; it adds nothing to CompressorVariable&lt;ushort&gt;.
+    /// </summary>
+    public class Index : CompressorVariable<ushort>
+    {
+    }
+
+    #endregion
+}

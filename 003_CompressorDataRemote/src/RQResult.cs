@@ -1,0 +1,8 @@
+namespace CompressorData.Remote
+{
+    internal struct RQResult
+    {
+        public int Status;
+        public int Code;
+    }
+}
