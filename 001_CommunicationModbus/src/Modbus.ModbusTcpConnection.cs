@@ -1,5 +1,7 @@
 namespace Communication.Modbus
 {
+  using System;
+  using System.IO;
   using System.Net.Sockets;
 
 	using ModbusException;
@@ -39,6 +41,111 @@ namespace Communication.Modbus
     private int port;
     #endregion
     #endregion
+
+    /// <summary>
+    /// Connect opens a socket to ipAddress at port, DEFAULT_TCPPORT when the caller gives none.
+    /// </summary>
+    public ModbusTcpConnection(displayMessageEventHandler displayMessage, ModbusClient client, string ipAddress, int port) : base(displayMessage, client)
+    {
+      this.ipAddress = ipAddress;
+      this.port = port > 0 ? port : DEFAULT_TCPPORT;
+      SlaveAddress = client.SlaveAddress;
+      this.client = new TcpClient { ReceiveTimeout = TIMEOUT_READ, SendTimeout = TIMEOUT_WRITE };
+    }
+
+    public override void Connect()
+    {
+      if (client.Client == null)
+      {
+        client = new TcpClient { ReceiveTimeout = TIMEOUT_READ, SendTimeout = TIMEOUT_WRITE };
+      }
+
+      client.Connect(ipAddress, port);
+      OnConnectionChanged();
+    }
+
+    public override void Disconnect()
+    {
+      if (client != null && client.Client != null && client.Connected)
+      {
+        client.Close();
+        OnConnectionChanged();
+      }
+    }
+
+    public override void Read(byte[] buffer, int offset, int length)
+    {
+      try
+      {
+        while (length > 0)
+        {
+          int count = client.GetStream().Read(buffer, offset, length);
+          if (count == 0)
+          {
+            throw new IOException();
+          }
+
+          offset += count;
+          length -= count;
+        }
+      }
+      catch (IOException)
+      {
+        throw new ModbusTimeoutException();
+      }
+    }
+
+    public override void Write(byte[] buffer)
+    {
+      client.GetStream().Write(buffer, 0, buffer.Length);
+    }
+
+    public override void Send(byte[] buffer)
+    {
+      AddMessageFrame(ref buffer);
+      Write(buffer);
+    }
+
+    /// <summary>
+    /// Reads the header, then the remaining bytes it counts.
+    /// </summary>
+    public override byte[] Receive()
+    {
+      byte[] frame = new byte[RECEIVE_BUFFER_SIZE];
+      Read(frame, 0, SIZE_TCPFRAME);
+      int remaining = frame[OFFSET_REMAINING_BYTES] << 8 | frame[OFFSET_REMAINING_BYTES + 1];
+      Read(frame, SIZE_TCPFRAME, remaining);
+      Array.Resize(ref frame, SIZE_TCPFRAME + remaining);
+      return frame;
+    }
+
+    /// <summary>
+    /// Puts the header before the message: MESSAGE_ID, PROTCOL_ID and the count of bytes after it.
+    /// </summary>
+    public override void AddMessageFrame(ref byte[] message)
+    {
+      byte[] frame = new byte[SIZE_TCPFRAME + message.Length];
+      frame[0] = MESSAGE_ID >> 8;
+      frame[1] = MESSAGE_ID & 0xFF;
+      frame[OFFSET_PROTCOL_ID] = PROTCOL_ID >> 8;
+      frame[OFFSET_PROTCOL_ID + 1] = PROTCOL_ID & 0xFF;
+      frame[OFFSET_REMAINING_BYTES] = (byte)(message.Length >> 8);
+      frame[OFFSET_REMAINING_BYTES + 1] = (byte)message.Length;
+      message.CopyTo(frame, SIZE_TCPFRAME);
+      message = frame;
+    }
+
+    public override void RemoveMessageFrame(ref byte[] message)
+    {
+      byte[] body = new byte[message.Length - SIZE_TCPFRAME];
+      Array.Copy(message, SIZE_TCPFRAME, body, 0, body.Length);
+      message = body;
+    }
+
+    public string ToStringFormated(string key)
+    {
+      return string.Format(Texts.GetString(key), ipAddress, port, SlaveAddress);
+    }
 
     #region Public Properties
 

@@ -2,6 +2,8 @@ namespace Communication.Modbus
 {
   using System;
   using System.ComponentModel;
+  using System.Globalization;
+  using System.Resources;
 
   using Messages;
   using ModbusException;
@@ -217,6 +219,16 @@ namespace Communication.Modbus
     {
       Disconnect();
     }
+
+    public void Dispose()
+    {
+      if (disposed == false)
+      {
+        Disconnect();
+        disposed = true;
+        GC.SuppressFinalize(this);
+      }
+    }
       
 
 		#endregion
@@ -225,6 +237,16 @@ namespace Communication.Modbus
     /// Counterpart of AddMessageFrame; the array is replaced in place with the unframed payload.
     /// </summary>
     public abstract void RemoveMessageFrame(ref byte[] message);
+
+    /// <summary>
+    /// Opens the port or socket and raises Connected; throws when it cannot.
+    /// </summary>
+    public abstract void Connect();
+
+    /// <summary>
+    /// Closes an open port or socket and raises Disconnected.
+    /// </summary>
+    public abstract void Disconnect();
     #endregion
 
     #region Public Methods
@@ -250,12 +272,101 @@ namespace Communication.Modbus
     /// </summary>
     /// <param name="buffer">the modbus frame to send in bytes</param>
 		public abstract void Send(byte[] buffer);
+
+    /// <summary>
+    /// Sends a request to SlaveAddress and returns its reply: a ReadResponse to a ReadRequest, else a
+    /// WriteMessageResponse. A timeout or a bad CRC is retried RetryLimit times.
+    /// </summary>
+    public MessageBase SendReceive(MessageBase request)
+    {
+      lock (DESEPRIALIZING_LOCK1)
+      {
+        for (int attempt = 0; ; attempt++)
+        {
+          try
+          {
+            if (IsConnected == false)
+            {
+              throw new NoConnectionException();
+            }
+
+            request.SlaveAddress = SlaveAddress;
+            request.Build();
+            onRawMessageSent?.Invoke(this, request.RawMessage);
+            Send(request.RawMessage);
+            onMessageSending?.Invoke(this, request);
+
+            byte[] reply = Receive();
+            RemoveMessageFrame(ref reply);
+            onRawMessageReceived?.Invoke(this, reply);
+            if (reply[MessageBase.OFFSET_FUNCTIONCODE] == ((byte)request.FunctionCode | 0x80))
+            {
+              throw new ErrorResponseException((ModbusFunction)reply[MessageBase.OFFSET_FUNCTIONCODE],
+                (ModbusExceptionCode)reply[MessageBase.OFFSET_EXCEPTIONCODE], reply);
+            }
+
+            if (reply[MessageBase.OFFSET_FUNCTIONCODE] != (byte)request.FunctionCode)
+            {
+              throw new InvalidResponseException(new MessageBase { RawMessage = reply });
+            }
+
+            MessageBase response = request is ReadRequest ? (MessageBase)new ReadResponse() : new WriteMessageResponse();
+            response.RawMessage = reply;
+            onMessageReceived?.Invoke(this, response);
+            onMessagesExchanged?.Invoke(this, request, response);
+            myDisplay = new MessageDisplay(request.RawMessage, reply);
+            MessageHandler?.Invoke(this, myDisplay);
+            return response;
+          }
+          catch (ModbusException.ModbusException e) when (Retry(e, attempt))
+          {
+          }
+        }
+      }
+    }
+
+    /// <summary>
+    /// Logs a failed exchange: a warning when it is tried again, else an error.
+    /// </summary>
+    private bool Retry(ModbusException.ModbusException e, int attempt)
+    {
+      bool retry = attempt < RetryLimit && (e is ModbusTimeoutException || e is CRCMismatchException);
+      (retry ? onWarning : onError)?.Invoke(ConnectionInformation, e);
+      return retry;
+    }
+
+    /// <summary>
+    /// Raises Connected or Disconnected, whichever the connection now is.
+    /// </summary>
+    protected void OnConnectionChanged()
+    {
+      onInfo?.Invoke(ConnectionInformation, null);
+      (IsConnected ? onConnected : onDisconnected)?.Invoke(this);
+      PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsConnected)));
+    }
+
+    /// <summary>
+    /// The texts of the user's language (Lang.dll): Chinese when the UI culture is, else English.
+    /// </summary>
+    protected static ResourceManager Texts
+    {
+      get
+      {
+        return CultureInfo.CurrentUICulture.TwoLetterISOLanguageName == "zh"
+          ? Lang.zh._default.ResourceManager : Lang.en._default.ResourceManager;
+      }
+    }
     #endregion
     #region Public Properties
     /// <summary>
     /// the number of times the retry feature operates.
     /// </summary>
-    public int RetryLimit { get; }
+    public int RetryLimit { get; set; }
+
+    /// <summary>
+    /// The slave every request is sent to.
+    /// </summary>
+    public byte SlaveAddress { get; set; }
 
     public abstract string ConnectionInformation { get; }
 

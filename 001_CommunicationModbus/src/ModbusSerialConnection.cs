@@ -20,6 +20,116 @@ namespace Communication.Modbus
     #region Other variables
     private SerialPort thePort;
     #endregion
+
+    /// <summary>
+    /// Takes the port settings and the slave address from the client; Connect opens the port.
+    /// </summary>
+    public ModbusSerialConnection(displayMessageEventHandler displayMessage, ModbusClient client) : base(displayMessage, client)
+    {
+      PortName = client.SerialPort;
+      BaudRate = client.BaudRate;
+      Parity = client.Parity;
+      StopBits = client.StopBits;
+      DataBits = client.DataBits;
+      SlaveAddress = client.SlaveAddress;
+    }
+
+    public override void Connect()
+    {
+      thePort = new SerialPort(PortName, BaudRate, Parity, DataBits, StopBits) { ReadTimeout = TIMEOUT_READ, WriteTimeout = TIMEOUT_WRITE };
+      thePort.Open();
+      OnConnectionChanged();
+    }
+
+    public override void Disconnect()
+    {
+      if (IsConnected)
+      {
+        thePort.Close();
+        OnConnectionChanged();
+      }
+    }
+
+    public override void Read(byte[] buffer, int offset, int length)
+    {
+      try
+      {
+        while (length > 0)
+        {
+          int count = thePort.Read(buffer, offset, length);
+          offset += count;
+          length -= count;
+        }
+      }
+      catch (TimeoutException)
+      {
+        throw new ModbusTimeoutException();
+      }
+    }
+
+    public override void Write(byte[] buffer)
+    {
+      thePort.Write(buffer, 0, buffer.Length);
+    }
+
+    /// <summary>
+    /// Drops what is left of an earlier reply, then writes the message with its CRC.
+    /// </summary>
+    public override void Send(byte[] buffer)
+    {
+      thePort.DiscardInBuffer();
+      AddMessageFrame(ref buffer);
+      Write(buffer);
+    }
+
+    /// <summary>
+    /// Reads one RTU frame; its length follows from the function code: an exception reply has one
+    /// code byte, a read reply its byte count, any other reply the size of a write reply.
+    /// </summary>
+    public override byte[] Receive()
+    {
+      byte[] frame = new byte[ReadResponse.OFFSET_DATA + byte.MaxValue + MessageBase.SIZE_CRC];
+      Read(frame, 0, ReadResponse.OFFSET_DATA);
+      byte function = frame[MessageBase.OFFSET_FUNCTIONCODE];
+      int size = (function & 0x80) != 0 ? ReadResponse.OFFSET_DATA
+        : function == (byte)ModbusFunction.ReadHoldingRegisters ? ReadResponse.OFFSET_DATA + frame[ReadResponse.OFFSET_BYTECOUNT]
+        : WriteMessageResponse.OFFSET_VALUE + 2;
+      Read(frame, ReadResponse.OFFSET_DATA, size + MessageBase.SIZE_CRC - ReadResponse.OFFSET_DATA);
+      Array.Resize(ref frame, size + MessageBase.SIZE_CRC);
+      return frame;
+    }
+
+    /// <summary>
+    /// Appends the CRC-16, low byte first.
+    /// </summary>
+    public override void AddMessageFrame(ref byte[] message)
+    {
+      ushort crc = MessageBase.CalculateCRC(message, message.Length);
+      Array.Resize(ref message, message.Length + MessageBase.SIZE_CRC);
+      message[message.Length - 2] = (byte)crc;
+      message[message.Length - 1] = (byte)(crc >> 8);
+    }
+
+    /// <summary>
+    /// Checks the trailing CRC-16 and removes it.
+    /// </summary>
+    public override void RemoveMessageFrame(ref byte[] message)
+    {
+      int size = message.Length - MessageBase.SIZE_CRC;
+      ushort expected = MessageBase.CalculateCRC(message, size);
+      ushort returned = (ushort)(message[size] | message[size + 1] << 8);
+      if (expected != returned)
+      {
+        throw new CRCMismatchException(expected, returned, message);
+      }
+
+      Array.Resize(ref message, size);
+    }
+
+    public string ToStringFormated(string key)
+    {
+      return string.Format(Texts.GetString(key), PortName, BaudRate, SlaveAddress);
+    }
         
 
     public static String[] AvailablePorts

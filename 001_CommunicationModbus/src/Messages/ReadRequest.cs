@@ -12,6 +12,16 @@ namespace Communication.Modbus.Messages
       get { return OFFSET_ADDRESS + 4; }
     }
 
+    public ReadRequest()
+    {
+      FunctionCode = ModbusFunction.ReadHoldingRegisters;
+    }
+
     public ushort Quantity { get; set; }
+
+    protected override void Serialize(byte[] message)
+    {
+      SerializeQuantity(message, Quantity, InvalidRequestType.Read);
+    }
 	}
 }

@@ -1,5 +1,7 @@
 namespace Communication.Modbus.Messages
 {
+  using ModbusException;
+
 	public class ReadWriteMessageBase : MessageBase
 	{
     /// <summary>
@@ -16,5 +18,25 @@ namespace Communication.Modbus.Messages
     }
 
     public ushort BaseAddress { get; set; }
+
+    /// <summary>
+    /// Writes the address and the quantity that follows it (at 4 in both requests), checked
+    /// against MIN_OFFSET..MAX_OFFSET.
+    /// </summary>
+    protected void SerializeQuantity(byte[] message, ushort quantity, InvalidRequestType type)
+    {
+      if (quantity < MIN_OFFSET || quantity > MAX_OFFSET)
+      {
+        throw new InvalidRequestException(type, new[] { BaseAddress, quantity });
+      }
+
+      SetWord(message, OFFSET_ADDRESS, (ushort)(BaseAddress - ADDRESS_BASE_OFFSET));
+      SetWord(message, OFFSET_ADDRESS + 2, quantity);
+    }
+
+    protected override void Deserialize(byte[] message)
+    {
+      BaseAddress = (ushort)(GetWord(message, OFFSET_ADDRESS) + ADDRESS_BASE_OFFSET);
+    }
 	}
 }

@@ -31,7 +31,23 @@ namespace Communication.Modbus.Messages
     {
       get { return data; }
     }
+
+    protected override int MessageSize
+    {
+      get { return OFFSET_DATA + ByteCount; }
+    }
     #endregion
+
+    protected override void Deserialize(byte[] message)
+    {
+      ByteCount = message[OFFSET_BYTECOUNT];
+      WordCount = (byte)(ByteCount / 2);
+      data = new ushort[WordCount];
+      for (int i = 0; i < WordCount; i++)
+      {
+        data[i] = GetWord(message, OFFSET_DATA + 2 * i);
+      }
+    }
 	}
 	#endregion
 
@@ -51,6 +67,12 @@ namespace Communication.Modbus.Messages
 
     public ushort Value { get; set; }
     #endregion
+
+    protected override void Deserialize(byte[] message)
+    {
+      base.Deserialize(message);
+      Value = GetWord(message, OFFSET_VALUE);
+    }
 	}
 	#endregion
 
@@ -67,9 +89,29 @@ namespace Communication.Modbus.Messages
       get { return OFFSET_DATA + this.ByteCount; }
     }
 
-    public byte ByteCount { get; set; }
+    public WriteMultipleRequest()
+    {
+      FunctionCode = ModbusFunction.WriteMultipleRegisters;
+    }
+
+    public byte ByteCount
+    {
+      get { return (byte)(2 * Quantity); }
+    }
 
     public ushort Quantity { get; set; }
+
+    public ushort[] DataWords { get; set; }
+
+    protected override void Serialize(byte[] message)
+    {
+      SerializeQuantity(message, Quantity, InvalidRequestType.Write);
+      message[OFFSET_BYTECOUNT] = ByteCount;
+      for (int i = 0; i < Quantity; i++)
+      {
+        SetWord(message, OFFSET_DATA + 2 * i, DataWords[i]);
+      }
+    }
 	}
 	#endregion
 }

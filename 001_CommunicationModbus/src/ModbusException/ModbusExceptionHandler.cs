@@ -17,6 +17,15 @@ namespace Communication.Modbus.ModbusException
     private byte[] exceptionData;
     #endregion
 
+    public ModbusException()
+    {
+    }
+
+    protected ModbusException(byte[] rawData)
+    {
+      RawData = rawData;
+    }
+
     #region Public Properties
     /// <summary>
     /// The setter is protected, so only derived exceptions attach the raw bytes.
@@ -64,6 +73,11 @@ namespace Communication.Modbus.ModbusException
     private MessageBase recievedMessage;
     #endregion
 
+    public InvalidResponseException(MessageBase receivedMessage) : base(receivedMessage.RawMessage)
+    {
+      ReceivedMessage = receivedMessage;
+    }
+
     #region Public properties
     /// <summary>
     /// The offending response is kept so callers can inspect what actually arrived.
@@ -98,6 +112,12 @@ namespace Communication.Modbus.ModbusException
     private ushort expectedCRC;
     private ushort returnedCRC;
     #endregion
+
+    public CRCMismatchException(ushort expectedCRC, ushort returnedCRC, byte[] rawData) : base(rawData)
+    {
+      ExpectedCRC = expectedCRC;
+      ReturnedCRC = returnedCRC;
+    }
 
     #region Public Properties
     public override ModbusCommunicationException ExceptionType
@@ -143,6 +163,12 @@ namespace Communication.Modbus.ModbusException
     /// </summary>
     private ReadWriteMessageBase messageResponse;
     #endregion
+
+    public ErrorResponseException(ModbusFunction responseCode, ModbusExceptionCode exceptionCode, byte[] rawData) : base(rawData)
+    {
+      ResponseCode = responseCode;
+      ExceptionCode = exceptionCode;
+    }
 
     #region Public Properties
     public override ModbusCommunicationException ExceptionType
@@ -195,6 +221,12 @@ namespace Communication.Modbus.ModbusException
     private ushort[] parameters;
     private InvalidRequestType errorType;
     #endregion
+
+    public InvalidRequestException(InvalidRequestType errorType, ushort[] parameters)
+    {
+      ErrorType = errorType;
+      this.parameters = parameters;
+    }
 
     #region public properties
     public override ModbusCommunicationException ExceptionType
