@@ -55,20 +55,20 @@ namespace Communication.Modbus
 
     public override void Connect()
     {
-      if (client.Client == null)
-      {
-        client = new TcpClient { ReceiveTimeout = TIMEOUT_READ, SendTimeout = TIMEOUT_WRITE };
-      }
-
       client.Connect(ipAddress, port);
       OnConnectionChanged();
     }
 
+    /// <summary>
+    /// A closed TcpClient cannot connect again, so a new one with the same timeouts takes its place.
+    /// </summary>
     public override void Disconnect()
     {
-      if (client != null && client.Client != null && client.Connected)
+      if (IsConnected)
       {
+        int readTimeout = ReadTimeout, writeTimeout = WriteTimeout;
         client.Close();
+        client = new TcpClient { ReceiveTimeout = readTimeout, SendTimeout = writeTimeout };
         OnConnectionChanged();
       }
     }
