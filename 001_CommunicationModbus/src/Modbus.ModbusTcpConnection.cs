@@ -82,6 +82,7 @@ namespace Communication.Modbus
           int count = client.GetStream().Read(buffer, offset, length);
           if (count == 0)
           {
+            // the peer has closed the socket, so no reply will come
             throw new IOException();
           }
 

@@ -118,7 +118,7 @@ namespace Tests.Modbus
         connection.ReadTimeout = 200;
         connection.RetryLimit = 1;
         int warnings = 0;
-        ModbusConnectionBase.LogHandler warn = (m, e) => warnings++;
+        ModbusConnectionBase.LogHandler warn = (m, e) => warnings += connection.ConnectionInformation.Equals(m) ? 1 : 0;
         ModbusConnectionBase.Warning += warn;
         try
         {
