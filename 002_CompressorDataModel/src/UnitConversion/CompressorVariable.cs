@@ -39,14 +39,14 @@ namespace CompressorData.Model.UnitConversion
         {
             get
             {
-                return Source.RestrictionLevel;
+                return MainRegister.ReadRestrictionLevel;
             }
         }
         public override RestrictionLevel WriteRestrictionLevel
         {
             get
             {
-                return Source.RestrictionLevel;
+                return MainRegister.WriteRestrictionLevel;
             }
         }
         public override object Value
@@ -58,6 +58,8 @@ namespace CompressorData.Model.UnitConversion
                 int shift;
                 ushort mask;
                 GetBitDependency(out shift, out mask);
+                if (ConvertToRaw(value))
+                    return;
                 // The value is divided by Scale, truncated to ushort and shifted, so 12.5 with
                 // Scale 0.5 and shift 4 gives 25 << 4 = 400; when unmasked bits are retained, only
                 // bits inside the mask change.

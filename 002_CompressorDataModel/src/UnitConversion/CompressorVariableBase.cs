@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
 
 namespace CompressorData.Model.UnitConversion
 {
@@ -31,15 +33,128 @@ namespace CompressorData.Model.UnitConversion
         public abstract RestrictionLevel ReadRestrictionLevel { get; }
         public abstract RestrictionLevel WriteRestrictionLevel { get; }
         public abstract ushort Address { get; }
-        public ushort[] Addresses { get; }
-        public virtual string AddressString { get; }
+        public ushort[] Addresses { get { return BoundRegisters.Select(r => r.Address).ToArray(); } }
+        public virtual string AddressString { get { return string.Join("; ", Addresses.Select(a => a.ToString("X"))); } }
         public virtual string Description { get; set; }
         public event PropertyChangedEventHandler PropertyChanged;
         public abstract object Value { get; set; }
-        public abstract void Parse(string input);
+        /// <summary>
+        /// Reads the text as the type Value has (a number, a mode or version text); text that is no
+        /// such value throws.
+        /// </summary>
+        public virtual void Parse(string input)
+        {
+            Value = Convert.ChangeType(input, Value.GetType());
+        }
+
+        /// <summary>
+        /// Every set Register property (Source first): the registers this variable reads.
+        /// </summary>
+        protected Register[] BoundRegisters
+        {
+            get
+            {
+                return GetType().GetProperties().Where(p => p.PropertyType == typeof(Register)).OrderBy(p => p.Name != "Source")
+                    .Select(p => (Register)p.GetValue(this, null)).Where(r => r != null).Distinct().ToArray();
+            }
+        }
+
+        /// <summary>
+        /// The count numbers written in text, as in "2.4.17"; other text throws FormatException.
+        /// </summary>
+        protected static ushort[] Numbers(object text, int count)
+        {
+            ushort[] numbers = Regex.Matches(Convert.ToString(text), @"\d+").Cast<Match>().Select(m => ushort.Parse(m.Value)).ToArray();
+            if (numbers.Length != count)
+                throw new FormatException();
+            return numbers;
+        }
+
+        /// <summary>
+        /// The names of a Lang mode list such as @"\None/|\Basic/".
+        /// </summary>
+        protected static string[] ModeNames(string modes)
+        {
+            return modes.Split(Lang.en.Constants.MODE_SEPARATOR).Select(m => m.Trim('\\', '/')).ToArray();
+        }
+
+        protected RestrictionLevel Strictest(Func<Register, RestrictionLevel> level)
+        {
+            return BoundRegisters.Select(level).DefaultIfEmpty(RestrictionLevel.None).Max();
+        }
+
+        /// <summary>
+        /// The current unit system's converter for the closest type of this variable in one of its
+        /// lists, or null.
+        /// </summary>
+        private MethodInfo FindConverter(Func<ConversionSystem, List<MethodInfo>> list, out Converter converter)
+        {
+            converter = null;
+            MethodInfo found = null;
+            ConversionSystem system = CompressorDataFormatting.UnitSystem;
+            foreach (MethodInfo method in (system != null ? list(system) : null) ?? new List<MethodInfo>())
+                foreach (Converter c in method.GetCustomAttributes(typeof(Converter), false))
+                    if (c.VariableType != null && c.VariableType.IsInstanceOfType(this)
+                        && (converter == null || converter.VariableType.IsAssignableFrom(c.VariableType)))
+                    {
+                        converter = c;
+                        found = method;
+                    }
+            return found;
+        }
+
+        protected object ConvertedValue()
+        {
+            Converter converter;
+            MethodInfo method = FindConverter(s => s.ConversionMethods_ToValue, out converter);
+            return method == null ? null : method.Invoke(null, new object[] { converter, ParameterProperties, GetRawValue() });
+        }
+
+        protected string ConvertedText()
+        {
+            Converter converter;
+            MethodInfo method = FindConverter(s => s.ConversionMethods_ToString, out converter);
+            if (method == null)
+                return null;
+            m_valuestringdelegate = new KeyValuePair<Converter, UnitConversionSystemBase.StringDelegate>(converter,
+                (UnitConversionSystemBase.StringDelegate)Delegate.CreateDelegate(typeof(UnitConversionSystemBase.StringDelegate), method));
+            return m_valuestringdelegate.Value(converter, Value, ParameterProperties, GetRawValue());
+        }
+
+        /// <summary>
+        /// Writes value through the unit system's converter back to words; false when it has none.
+        /// </summary>
+        protected bool ConvertToRaw(object value)
+        {
+            Converter converter;
+            MethodInfo method = FindConverter(s => s.ConversionMethods_ToRaw, out converter);
+            if (method != null)
+                SetRawValue((ushort[])method.Invoke(null, new object[] { converter, value, ParameterProperties, GetRawValue() }));
+            return method != null;
+        }
+
+        /// <summary>
+        /// Sets the value from values[0] when given (as Parse), and returns the variable's text.
+        /// </summary>
+        public virtual string ExecuteCommand(params string[] values)
+        {
+            if (values.Length > 0)
+                Parse(values[0]);
+            return ToString();
+        }
   
 
-        public List<ParameterProperty> ParameterProperties { get; private set; }
+        public List<ParameterProperty> ParameterProperties
+        {
+            get
+            {
+                // One live ParameterProperty per Parameter, Mask or Scale property of the type.
+                return _parameters ?? (_parameters = (from p in GetType().GetProperties()
+                                                      from GeneratedProperty g in p.GetCustomAttributes(typeof(GeneratedProperty), true)
+                                                      where g.Type != GeneratedProperty.VariablePropertyType.Register && g.Type != GeneratedProperty.VariablePropertyType.RegisterRange
+                                                      select new ParameterProperty(false, g.Type, this, p.Name)).ToList());
+            }
+        }
         public SpecialRegisterType ParameterType { get; set; }
         public virtual string Name
         {
@@ -95,7 +210,7 @@ namespace CompressorData.Model.UnitConversion
                 }
               }
         }
-        public bool IsNumeric { get; }
+        public bool IsNumeric { get { object value = Value; return value != null && value.GetType().IsPrimitive && !(value is bool); } }
         public ParameterProperty[] Members
         {
             get
@@ -124,11 +239,22 @@ namespace CompressorData.Model.UnitConversion
                 }
             }
         }
-        public abstract ushort[] GetRawValue();
-        public abstract void SetRawValue(params ushort[] values);
+        /// <summary>
+        /// The words of the bound registers, in BoundRegisters order; setting them is a user's edit.
+        /// </summary>
+        public virtual ushort[] GetRawValue()
+        {
+            return BoundRegisters.Select(r => r.Value).ToArray();
+        }
+        public virtual void SetRawValue(params ushort[] values)
+        {
+            Register[] registers = BoundRegisters;
+            for (int i = 0; i < values.Length; i++)
+                registers[i].SetUserValue(values[i]);
+        }
         public abstract bool Step(int scale);
         public abstract override string ToString();
-        public string ValueText { get; }
+        public string ValueText { get { return Convert.ToString(Value); } }
         #region Version
         public Version ShowFromFWVersion
         {

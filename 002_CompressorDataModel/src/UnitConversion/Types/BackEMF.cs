@@ -22,10 +22,10 @@ namespace CompressorData.Model.UnitConversion.Types
     #region Properties
 
     [GeneratedProperty(GeneratedProperty.VariablePropertyType.Scale)]
-    public float Scale { get; set; }
+    public float Scale { get; set; } = 1;
     public override string AddressString => Address.ToString("X");
 
-    public override ushort Address { get; }
+    public override ushort Address => ActualSpeed.Address;
     #endregion
     #region Properties
 
@@ -45,7 +45,18 @@ namespace CompressorData.Model.UnitConversion.Types
     #endregion
     #region Properties - override
 
-    public override object Value { get; set; }
+    /// <summary>
+    /// Speed times the EMF coefficient times Scale, and times ten to the power VariableScale
+    /// holds when it is bound; it is only read.
+    /// </summary>
+    public override object Value
+    {
+        get { return ActualSpeed.Value * EmfCoefficient.Value * Scale * (VariableScale != null ? (float)Math.Pow(10, (short)VariableScale.Value) : 1); }
+        set { throw new NotSupportedException(); }
+    }
+
+    public override bool Step(int scale) => false;
+    public override string ToString() => ConvertedText() ?? string.Format(Converter.FORMAT_DEC_NOUNITS, Value);
 
         #endregion
     }

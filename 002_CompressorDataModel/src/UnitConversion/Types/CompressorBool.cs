@@ -22,7 +22,24 @@ namespace CompressorData.Model.UnitConversion.Types
 
     public override string AddressString => Address.ToString("X");
 
-    public override object Value { get; set; }
+    public override object Value
+    {
+        get
+        {
+            int shift;
+            ushort mask;
+            GetBitDependency(out shift, out mask);
+            return (Flags[0] & mask) != 0;
+        }
+        set
+        {
+            int shift;
+            ushort mask;
+            GetBitDependency(out shift, out mask);
+            // True sets every bit of Mask, false clears them.
+            base.Value = Convert.ToBoolean(value) ? (mask >> shift) * Scale : 0f;
+        }
+    }
         #endregion
     }
 #endregion

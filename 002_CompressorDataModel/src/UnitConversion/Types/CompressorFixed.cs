@@ -11,7 +11,7 @@ namespace CompressorData.Model.UnitConversion.Types
     /// </summary>
     public class CompressorFixed : CompressorVariable<float>
     {
-        public override object Value { get; set; }
+        public override object Value { get { return base.Value; } set { base.Value = value; } }
     }
     #endregion
 }

@@ -1,4 +1,6 @@
+using System;
 using CompressorData.Model;
+using CompressorData.Model.DataBase;
 
 namespace CompressorData.Model.UnitConversion.Types
 {
@@ -10,8 +12,8 @@ namespace CompressorData.Model.UnitConversion.Types
     /// </summary>
     public class CompressorInt : CompressorVariableBase
     {
-        public override ushort Address { get; }
-        public override string AddressString { get; }
+        public override ushort Address => Upper.Address;
+        public override string AddressString => base.AddressString;
 
         [GeneratedProperty(GeneratedProperty.VariablePropertyType.Register)]
         public Register Upper { get; set; }
@@ -19,10 +21,37 @@ namespace CompressorData.Model.UnitConversion.Types
         [GeneratedProperty(GeneratedProperty.VariablePropertyType.Register)]
         public Register Lower { get; set; }
 
-        public override RestrictionLevel ReadRestrictionLevel { get; }
-        public override RestrictionLevel WriteRestrictionLevel { get; }
+        public override RestrictionLevel ReadRestrictionLevel => Strictest(r => r.ReadRestrictionLevel);
+        public override RestrictionLevel WriteRestrictionLevel => Strictest(r => r.WriteRestrictionLevel);
 
-        public override object Value { get; set; }
+        /// <summary>
+        /// The two words as one number, Upper high; setting it is a user's edit of both.
+        /// </summary>
+        protected int Words
+        {
+            get { return (int)((uint)Upper.Value << 16 | Lower.Value); }
+            set
+            {
+                Upper.SetUserValue((ushort)(value >> 16));
+                Lower.SetUserValue((ushort)value);
+            }
+        }
+
+        public override string ToString()
+        {
+            return ConvertedText() ?? Value.ToString();
+        }
+
+        public override object Value { get { return Words; } set { Words = Convert.ToInt32(value); } }
+
+        public override bool Step(int scale)
+        {
+            long next = (long)Words + scale;
+            if (next < int.MinValue || next > int.MaxValue)
+                return false;
+            Words = (int)next;
+            return true;
+        }
     }
 
     #endregion
@@ -34,9 +63,13 @@ namespace CompressorData.Model.UnitConversion.Types
     /// </summary>
     public class VFDMotorKiloWatts : CompressorInt
     {
-        public override ushort Address { get; }
+        public override ushort Address => Lower.Address;
 
-        public override object Value { get; set; }
+        public override object Value
+        {
+            get { return Words * RegistersAddr.Motor_KW_Low_SCALE; }
+            set { Words = (int)Math.Round(Convert.ToSingle(value) / RegistersAddr.Motor_KW_Low_SCALE); }
+        }
     }
 
     #endregion

@@ -1,5 +1,4 @@
 using System;
-using Logging;
 
 namespace CompressorData.Model.UnitConversion.Types
 {
@@ -13,7 +12,11 @@ namespace CompressorData.Model.UnitConversion.Types
         #region Properties
         protected Type ValueType { get; set; }
 
-        public override object Value { get; set; }
+        public override object Value
+        {
+            get { return Convert.ChangeType(GetValue(Scale), ValueType ?? typeof(float)); }
+            set { RawValue = (ushort)(short)Math.Round(Convert.ToSingle(value) / Scale); }
+        }
         #endregion
     }
 

@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using CompressorData.Model;
 
 namespace CompressorData.Model.UnitConversion.Types
@@ -14,7 +16,7 @@ namespace CompressorData.Model.UnitConversion.Types
         public ushort Mask { get; set; }
 
         [GeneratedProperty(GeneratedProperty.VariablePropertyType.Scale)]
-        public float Scale { get; set; }
+        public float Scale { get; set; } = 1;
 
         [GeneratedProperty(GeneratedProperty.VariablePropertyType.Register)]
         public Register Hours { get; set; }
@@ -25,19 +27,69 @@ namespace CompressorData.Model.UnitConversion.Types
         [GeneratedProperty(GeneratedProperty.VariablePropertyType.Register)]
         public Register TotalSeconds { get; set; }
 
-        public override ushort Address { get; }
-        public override string AddressString { get; }
+        public override ushort Address => AnyRegister.Address;
+        public override string AddressString => base.AddressString;
 
         /// <summary>
         /// Whichever of the bound registers is present, used for the address and restriction
         /// checks.
         /// </summary>
-        protected Register AnyRegister { get; }
+        protected Register AnyRegister => Hours ?? MinSec ?? TotalSeconds;
 
-        public override RestrictionLevel ReadRestrictionLevel { get; }
-        public override RestrictionLevel WriteRestrictionLevel { get; }
+        public override RestrictionLevel ReadRestrictionLevel => AnyRegister.ReadRestrictionLevel;
+        public override RestrictionLevel WriteRestrictionLevel => AnyRegister.WriteRestrictionLevel;
 
-        public override object Value { get; set; }
+        /// <summary>
+        /// TotalSeconds times Scale, or Hours plus MinSec (minutes high byte, seconds low byte).
+        /// </summary>
+        public override object Value
+        {
+            get
+            {
+                return TotalSeconds != null ? TimeSpan.FromSeconds(TotalSeconds.Value * Scale)
+                    : new TimeSpan(Hours.Value, MinSec.Value >> 8, MinSec.Value & 0xFF);
+            }
+            set
+            {
+                TimeSpan span = (TimeSpan)value;
+                if (TotalSeconds != null)
+                    TotalSeconds.SetUserValue((ushort)Math.Round(span.TotalSeconds / Scale));
+                else
+                    SetRawValue((ushort)span.TotalHours, (ushort)(span.Minutes << 8 | span.Seconds));
+            }
+        }
+
+        public override void Parse(string input)
+        {
+            Value = ParseText(input);
+        }
+
+        public override bool Step(int scale)
+        {
+            TimeSpan next = (TimeSpan)Value + TimeSpan.FromSeconds(scale);
+            if (next < TimeSpan.Zero)
+                return false;
+            Value = next;
+            return true;
+        }
+
+        public override string ToString() => Text((TimeSpan)Value);
+
+        /// <summary>
+        /// Whole hours, minutes and seconds, as "1234:05:06".
+        /// </summary>
+        internal static string Text(TimeSpan span)
+        {
+            return string.Format("{0}:{1:00}:{2:00}", (int)span.TotalHours, span.Minutes, span.Seconds);
+        }
+
+        internal static TimeSpan ParseText(string input)
+        {
+            int[] parts = input.Split(':').Select(int.Parse).ToArray();
+            if (parts.Length != 3)
+                throw new FormatException();
+            return new TimeSpan(parts[0], parts[1], parts[2]);
+        }
     }
 
     #endregion

@@ -1,3 +1,4 @@
+using System;
 using CompressorData.Model;
 
 namespace CompressorData.Model.UnitConversion.Types
@@ -14,7 +15,7 @@ namespace CompressorData.Model.UnitConversion.Types
         public ushort Mask { get; set; }
 
         [GeneratedProperty(GeneratedProperty.VariablePropertyType.Scale)]
-        public float Scale { get; set; }
+        public float Scale { get; set; } = 1;
 
         /// <summary>
         /// Two 16-bit halves make the hours count: high 1 and low 0 give 65536 hours.
@@ -40,15 +41,48 @@ namespace CompressorData.Model.UnitConversion.Types
         [GeneratedProperty(GeneratedProperty.VariablePropertyType.Parameter)]
         public bool HideDecimalHour { get; set; }
 
-        public override ushort Address { get; }
-        public override string AddressString { get; }
+        public override ushort Address => AnyRegister.Address;
+        public override string AddressString => base.AddressString;
 
-        protected Register AnyRegister { get; }
+        protected Register AnyRegister => HoursHigh ?? HoursLow ?? SecondsInHour;
 
-        public override RestrictionLevel ReadRestrictionLevel { get; }
-        public override RestrictionLevel WriteRestrictionLevel { get; }
+        public override RestrictionLevel ReadRestrictionLevel => AnyRegister.ReadRestrictionLevel;
+        public override RestrictionLevel WriteRestrictionLevel => AnyRegister.WriteRestrictionLevel;
 
-        public override object Value { get; set; }
+        public override object Value
+        {
+            get { return TimeSpan.FromHours((uint)HoursHigh.Value << 16 | HoursLow.Value) + TimeSpan.FromSeconds(SecondsInHour.Value); }
+            set
+            {
+                TimeSpan span = (TimeSpan)value;
+                uint hours = (uint)span.TotalHours;
+                SetRawValue((ushort)(hours >> 16), (ushort)hours, (ushort)(span.TotalSeconds - hours * 3600.0));
+            }
+        }
+
+        public override void Parse(string input)
+        {
+            Value = CompressorTimeSpan.ParseText(input);
+        }
+
+        public override bool Step(int scale)
+        {
+            TimeSpan next = (TimeSpan)Value + TimeSpan.FromSeconds(scale);
+            if (next < TimeSpan.Zero)
+                return false;
+            Value = next;
+            return true;
+        }
+
+        public override string ToString()
+        {
+            TimeSpan span = (TimeSpan)Value;
+            if (HideEmptyValue && span == TimeSpan.Zero)
+                return string.Empty;
+            if (DisplayHoursOnly)
+                return string.Format(HideDecimalHour ? "{0:0}" : Converter.FORMAT_DEC_LO, HideDecimalHour ? Math.Floor(span.TotalHours) : span.TotalHours);
+            return CompressorTimeSpan.Text(span);
+        }
     }
 
     #endregion

@@ -1,3 +1,4 @@
+using System;
 using CompressorData.Model;
 
 namespace CompressorData.Model.UnitConversion.Types
@@ -10,8 +11,8 @@ namespace CompressorData.Model.UnitConversion.Types
     /// </summary>
     public class CompressorUInt : CompressorVariableBase
     {
-        public override ushort Address { get; }
-        public override string AddressString { get; }
+        public override ushort Address => Upper.Address;
+        public override string AddressString => base.AddressString;
 
         [GeneratedProperty(GeneratedProperty.VariablePropertyType.Register)]
         public Register Upper { get; set; }
@@ -19,10 +20,53 @@ namespace CompressorData.Model.UnitConversion.Types
         [GeneratedProperty(GeneratedProperty.VariablePropertyType.Register)]
         public Register Lower { get; set; }
 
-        public override RestrictionLevel ReadRestrictionLevel { get; }
-        public override RestrictionLevel WriteRestrictionLevel { get; }
+        public override RestrictionLevel ReadRestrictionLevel => Strictest(r => r.ReadRestrictionLevel);
+        public override RestrictionLevel WriteRestrictionLevel => Strictest(r => r.WriteRestrictionLevel);
 
-        public override object Value { get; set; }
+        /// <summary>
+        /// The two words as one number, Upper high; setting it is a user's edit of both.
+        /// </summary>
+        protected uint Words
+        {
+            get { return (uint)((uint)Upper.Value << 16 | Lower.Value); }
+            set
+            {
+                Upper.SetUserValue((ushort)(value >> 16));
+                Lower.SetUserValue((ushort)value);
+            }
+        }
+
+        public override string ToString()
+        {
+            return ConvertedText() ?? Value.ToString();
+        }
+
+        public override object Value { get { return Words; } set { Words = Convert.ToUInt32(value); } }
+
+        /// <summary>
+        /// A float kind moves its value by scale; the plain number by scale counts within uint.
+        /// </summary>
+        public override bool Step(int scale)
+        {
+            long next = Words + (long)scale;
+            if (Value is float)
+                Value = (float)Value + scale;
+            else if (next < 0 || next > uint.MaxValue)
+                return false;
+            else
+                Words = (uint)next;
+            return true;
+        }
+
+        protected static float ToSingle(uint words)
+        {
+            return BitConverter.ToSingle(BitConverter.GetBytes(words), 0);
+        }
+
+        protected static uint FromSingle(object value)
+        {
+            return BitConverter.ToUInt32(BitConverter.GetBytes(Convert.ToSingle(value)), 0);
+        }
     }
 
     #endregion
@@ -35,17 +79,17 @@ namespace CompressorData.Model.UnitConversion.Types
     /// </summary>
     public class CompressorSingleFloat : CompressorUInt
     {
-        public override object Value { get; set; }
+        public override object Value { get { return ToSingle(Words); } set { Words = FromSingle(value); } }
     }
 
     public class CompressorSingleFloat100 : CompressorUInt
     {
-        public override object Value { get; set; }
+        public override object Value { get { return ToSingle(Words) / 100; } set { Words = FromSingle(Convert.ToSingle(value) * 100); } }
     }
 
     public class CompressorSingleFloatMult10 : CompressorUInt
     {
-        public override object Value { get; set; }
+        public override object Value { get { return ToSingle(Words) * 10; } set { Words = FromSingle(Convert.ToSingle(value) / 10); } }
     }
 
     #endregion
@@ -54,7 +98,8 @@ namespace CompressorData.Model.UnitConversion.Types
 
     public class VFDRMSCurrent : CompressorUInt
     {
-        public override object Value { get; set; }
+        // The current in hundredths of an ampere.
+        public override object Value { get { return Words / 100f; } set { Words = (uint)Math.Round(Convert.ToSingle(value) * 100); } }
     }
 
     #endregion

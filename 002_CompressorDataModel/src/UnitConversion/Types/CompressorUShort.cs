@@ -10,7 +10,7 @@ namespace CompressorData.Model.UnitConversion.Types
     /// </summary>
     public class CompressorUShort : CompressorVariable<ushort>
     {
-        public override string AddressString { get; }
+        public override string AddressString => Address.ToString("X");
 
         [GeneratedProperty(GeneratedProperty.VariablePropertyType.Mask)]
         public ushort Mask { get; set; }
@@ -18,7 +18,7 @@ namespace CompressorData.Model.UnitConversion.Types
         [GeneratedProperty(GeneratedProperty.VariablePropertyType.Parameter)]
         public bool RetainUnmaskedValues { get; set; }
 
-        public override object Value { get; set; }
+        public override object Value { get { return base.Value; } set { base.Value = value; } }
     }
 
     #endregion

@@ -13,5 +13,15 @@ namespace CompressorData.Model.UnitConversion.Types
         public Register MinorVersion { get; set; }
         [GeneratedProperty(GeneratedProperty.VariablePropertyType.Register)]
         public Register Revision { get; set; }
+        public override ushort Address => MajorVersion.Address;
+        public override RestrictionLevel ReadRestrictionLevel => Strictest(r => r.ReadRestrictionLevel);
+        public override RestrictionLevel WriteRestrictionLevel => Strictest(r => r.WriteRestrictionLevel);
+        public override object Value
+        {
+            get { return string.Format(FORMAT_VERSION, MajorVersion.Value, MinorVersion.Value); }
+            set { SetRawValue(Numbers(value, 2)); }
+        }
+        public override string ToString() => (string)Value;
+        public override bool Step(int scale) => false;
     }
 }

@@ -20,5 +20,15 @@ namespace CompressorData.Model.UnitConversion.Types
         public Register RevisionDate { get; set; }
         [GeneratedProperty(GeneratedProperty.VariablePropertyType.Register)]
         public Register RevisionTime { get; set; }
+        public override ushort Address => MajorVersion.Address;
+        public override RestrictionLevel ReadRestrictionLevel => Strictest(r => r.ReadRestrictionLevel);
+        public override RestrictionLevel WriteRestrictionLevel => Strictest(r => r.WriteRestrictionLevel);
+        public override object Value
+        {
+            get { return string.Format(FORMAT_VERSION, MajorVersion.Value, MinorVersion.Value, Revision.Value); }
+            set { SetRawValue(Numbers(value, 3)); }
+        }
+        public override string ToString() => (string)Value;
+        public override bool Step(int scale) => false;
     }
 }

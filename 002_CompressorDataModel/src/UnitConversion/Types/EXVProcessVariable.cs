@@ -1,4 +1,3 @@
-using Logging;
 using CompressorData.Model;
 using CompressorData.Model.UnitConversion;
 

@@ -1,5 +1,5 @@
+using System;
 using CompressorData.Model;
-using Logging;
 
 namespace CompressorData.Model.UnitConversion.Types
 {
@@ -68,7 +68,7 @@ namespace CompressorData.Model.UnitConversion.Types
         [GeneratedProperty(GeneratedProperty.VariablePropertyType.Register)]
         public Register Word3 { get; set; }
 
-        public string[] EventTypeLookupStrings { get; }
+        public string[] EventTypeLookupStrings => ModeNames(Modes ?? string.Empty);
         /// <summary>
         /// Parameter string of mode names used to look up event text.
         /// </summary>
@@ -78,16 +78,31 @@ namespace CompressorData.Model.UnitConversion.Types
 
         #region Properties
 
-        public override ushort Address { get; }
-        public override string AddressString { get; }
+        public override ushort Address => Type.Address;
+        public override string AddressString => base.AddressString;
 
         #endregion
         #region Properties
 
-        public override RestrictionLevel ReadRestrictionLevel { get; }
-        public override RestrictionLevel WriteRestrictionLevel { get; }
+        public override RestrictionLevel ReadRestrictionLevel => Strictest(r => r.ReadRestrictionLevel);
+        public override RestrictionLevel WriteRestrictionLevel => Strictest(r => r.WriteRestrictionLevel);
 
-        public override object Value { get; set; }
+        /// <summary>
+        /// The event type, SubType's name from Modes (or its number) and the two data words; a
+        /// logged event is only read.
+        /// </summary>
+        public override object Value
+        {
+            get
+            {
+                string[] names = EventTypeLookupStrings;
+                return string.Format("{0}: {1} ({2}, {3})", EventType, SubType.Value < names.Length ? names[SubType.Value] : SubType.Value.ToString(), Word2.Value, Word3.Value);
+            }
+            set { throw new NotSupportedException(); }
+        }
+
+        public override bool Step(int scale) => false;
+        public override string ToString() => (string)Value;
 
         #endregion
     }

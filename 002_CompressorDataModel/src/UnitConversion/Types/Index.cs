@@ -1,6 +1,5 @@
 using System;
 using CompressorData.Model.UnitConversion;
-using Logging;
 
 namespace CompressorData.Model.UnitConversion.Types
 {

@@ -1,6 +1,5 @@
 using System;
 using CompressorData.Model;
-using Logging;
 using CompressorData.Model.UnitConversion;
 
 namespace CompressorData.Model.UnitConversion.Types

@@ -1,7 +1,7 @@
 using System;
+using System.Globalization;
 using CompressorData.Model;
 using CompressorData.Model.UnitConversion;
-using Logging;
 
 namespace CompressorData.Model.UnitConversion.Types
 {
@@ -26,7 +26,7 @@ namespace CompressorData.Model.UnitConversion.Types
     /// </summary>
     public ushort AddressFL => (ushort)(Address + 1);
 
-    public override ushort Address { get; }
+    public override ushort Address => Date.Address;
     #endregion
     #region Properties - override
 
@@ -36,7 +36,7 @@ namespace CompressorData.Model.UnitConversion.Types
         {
             // Any restriction on Source raises the whole timestamp to PresetNAVx3; with none, it
             // is unrestricted.
-            return !Source.RestrictionChecks(Source.ReadRestrictionLevel)
+            return !Date.RestrictionChecks(Date.ReadRestrictionLevel)
                 ? RestrictionLevel.None
                 : RestrictionLevel.PresetNAVx3;
         }
@@ -46,13 +46,50 @@ namespace CompressorData.Model.UnitConversion.Types
     {
         get
         {
-            return !Source.RestrictionChecks(Source.WriteRestrictionLevel)
+            return !Date.RestrictionChecks(Date.WriteRestrictionLevel)
                 ? RestrictionLevel.None
                 : RestrictionLevel.PresetNAVx3;
         }
     }
 
-    public override object Value { get; set; }
+    /// <summary>
+    /// Date holds year since 2000 (bits 15-9), month (8-5) and day (4-0); MinSec holds minutes in
+    /// the high byte and seconds in the low byte. Words that make no date give null.
+    /// </summary>
+    public override object Value
+    {
+        get
+        {
+            DateTime value;
+            return DateTime.TryParse(string.Format("{0}-{1}-{2} {3}:{4}:{5}", 2000 + (Date.Value >> 9), (Date.Value >> 5) & 0xF, Date.Value & 0x1F,
+                Hour.Value, MinSec.Value >> 8, MinSec.Value & 0xFF), CultureInfo.InvariantCulture, DateTimeStyles.None, out value) ? (object)value : null;
+        }
+        set
+        {
+            DateTime time = Convert.ToDateTime(value);
+            SetRawValue((ushort)((time.Year - 2000) << 9 | time.Month << 5 | time.Day), (ushort)time.Hour, (ushort)(time.Minute << 8 | time.Second));
+        }
+    }
+
+    public override void Parse(string input)
+    {
+        Value = Convert.ToDateTime(input);
+    }
+
+    public override bool Step(int scale)
+    {
+        if (Value == null)
+            return false;
+        Value = ((DateTime)Value).AddSeconds(scale);
+        return true;
+    }
+
+    public override string ToString()
+    {
+        return Value != null ? ((DateTime)Value).ToString(FORMAT_TIMESTAMP) : CompressorDataFormatting.Resources?.GetString("EventDataTimestamp_Invalid");
+    }
+
+    private const string FORMAT_TIMESTAMP = "yyyy-MM-dd HH:mm:ss";
 
         #endregion
     }

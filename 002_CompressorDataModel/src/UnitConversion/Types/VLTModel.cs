@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace CompressorData.Model.UnitConversion.Types
 {
     /// <summary>
@@ -28,5 +30,22 @@ namespace CompressorData.Model.UnitConversion.Types
         public Register C18 { get; set; }
         public Register C19 { get; set; }
         public Register C20 { get; set; }
+        public override ushort Address => C1.Address;
+        public override RestrictionLevel ReadRestrictionLevel => Strictest(r => r.ReadRestrictionLevel);
+        public override RestrictionLevel WriteRestrictionLevel => Strictest(r => r.WriteRestrictionLevel);
+        /// <summary>
+        /// One character a register, trailing blanks and zeros left out.
+        /// </summary>
+        public override object Value
+        {
+            get { return new string(GetRawValue().Select(c => (char)c).ToArray()).TrimEnd('\0', ' '); }
+            set
+            {
+                int count = BoundRegisters.Length;
+                SetRawValue(((string)value).PadRight(count).Take(count).Select(c => (ushort)c).ToArray());
+            }
+        }
+        public override string ToString() => (string)Value;
+        public override bool Step(int scale) => false;
     }
 }
