@@ -5,5 +5,6 @@ namespace CompressorData.Model.UnitConversion.Types
     /// </summary>
     public class Decimal3 : CompressorVariable<float>
     {
+        public override string ToString() => ConvertedText() ?? string.Format(Converter.FORMAT_DEC_HI, Value);
     }
 }

@@ -15,9 +15,11 @@ namespace CompressorData.Model.UnitConversion.Types
         [GeneratedProperty(GeneratedProperty.VariablePropertyType.Register)]
         public Register Variable { get; set; }
 
-        public override ushort Address { get; }
-        public override string AddressString { get; }
+        public override ushort Address => Variable.Address;
+        public override string AddressString => base.AddressString;
 
-        public override object Value { get; set; }
+        protected override Register MainRegister => Variable;
+
+        public override object Value { get { return base.Value; } set { base.Value = value; } }
     }
 }

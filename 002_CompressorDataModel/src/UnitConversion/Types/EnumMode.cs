@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace CompressorData.Model.UnitConversion.Types
 {
@@ -32,5 +33,23 @@ namespace CompressorData.Model.UnitConversion.Types
                 return results;
             }
         }
+
+        /// <summary>
+        /// Takes a mode's text; text that names no mode throws.
+        /// </summary>
+        public override void Parse(string input)
+        {
+            RawValue = ModeStringValues.First(mode => mode.String == input).Value;
+        }
+
+        public override bool Step(int scale)
+        {
+            ModeStringValue next = StepMode(ModeStringValues, scale);
+            if (next != null)
+                RawValue = next.Value;
+            return next != null;
+        }
+
+        public override string ToString() => ConvertedText() ?? CurrentMode(ModeStringValues)?.String ?? RawValue.ToString();
     }
 }

@@ -48,7 +48,7 @@ namespace CompressorData.Model.UnitConversion.Types
         public bool RetainUnmaskedValues { get; set; }
         public override object Value
         {
-            get { return _modestring; }
+            get { return _modestring = CurrentMode(ModeStringValues)?.String; }
             set
             {
                 if ((string) value != _modestring)
@@ -64,5 +64,23 @@ namespace CompressorData.Model.UnitConversion.Types
                 }
             }
         }
+
+        /// <summary>
+        /// Takes a mode's text; text that names no mode throws.
+        /// </summary>
+        public override void Parse(string input)
+        {
+            Value = input;
+        }
+
+        public override bool Step(int scale)
+        {
+            ModeStringValue next = StepMode(ModeStringValues, scale);
+            if (next != null)
+                Value = next.String;
+            return next != null;
+        }
+
+        public override string ToString() => ConvertedText() ?? (string)Value ?? RawValue.ToString();
     }
 }

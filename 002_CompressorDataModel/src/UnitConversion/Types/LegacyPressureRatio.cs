@@ -1,4 +1,5 @@
 using CompressorData.Model.UnitConversion;
+using System;
 using CompressorData.Model;
 
 namespace CompressorData.Model.UnitConversion.Types
@@ -9,7 +10,9 @@ namespace CompressorData.Model.UnitConversion.Types
     /// </summary>
     public class LegacyPressureRatio : CompressorVariable<float>
     {
-    public override string AddressString { get; }
+    public override string AddressString => base.AddressString;
+
+    protected override Register MainRegister => DirectReadout ?? DischargePressure;
 
     /// <summary>
     /// Takes the ratio straight from one register, as an alternative to computing it from
@@ -34,6 +37,19 @@ namespace CompressorData.Model.UnitConversion.Types
 
         #endregion
 
-    public override object Value { get; set; }
+    /// <summary>
+    /// The direct readout times Scale when bound, else discharge over suction pressure; only the
+    /// direct readout can be written.
+    /// </summary>
+    public override object Value
+    {
+        get { return DirectReadout != null ? base.Value : (float)DischargePressure.Value / SuctionPressure.Value; }
+        set
+        {
+            if (DirectReadout == null)
+                throw new NotSupportedException();
+            base.Value = value;
+        }
+    }
     }
 }

@@ -18,7 +18,7 @@ namespace CompressorData.Model.UnitConversion.Types
     /// <summary>
     /// This Value is new and typed float, and hides the object Value of the base type.
     /// </summary>
-    public virtual float Value { get; set; }
+    public virtual float Value { get { return Convert.ToSingle(base.Value); } set { base.Value = value; } }
     }
 
     #endregion
