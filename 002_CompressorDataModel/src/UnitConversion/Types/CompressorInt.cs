@@ -27,20 +27,9 @@ namespace CompressorData.Model.UnitConversion.Types
         /// <summary>
         /// The two words as one number, Upper high; setting it is a user's edit of both.
         /// </summary>
-        protected int Words
-        {
-            get { return (int)((uint)Upper.Value << 16 | Lower.Value); }
-            set
-            {
-                Upper.SetUserValue((ushort)(value >> 16));
-                Lower.SetUserValue((ushort)value);
-            }
-        }
+        protected int Words { get { return (int)((uint)Upper.Value << 16 | Lower.Value); } set { SetRawValue((ushort)(value >> 16), (ushort)value); } }
 
-        public override string ToString()
-        {
-            return ConvertedText() ?? Value.ToString();
-        }
+        public override string ToString() => ConvertedText() ?? Value.ToString();
 
         public override object Value { get { return Words; } set { Words = Convert.ToInt32(value); } }
 

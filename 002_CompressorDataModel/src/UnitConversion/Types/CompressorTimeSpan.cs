@@ -64,12 +64,17 @@ namespace CompressorData.Model.UnitConversion.Types
             Value = ParseText(input);
         }
 
-        public override bool Step(int scale)
+        public override bool Step(int scale) => StepBy(this, scale);
+
+        /// <summary>
+        /// Moves a time span variable by seconds; false below zero.
+        /// </summary>
+        internal static bool StepBy(CompressorVariableBase variable, int seconds)
         {
-            TimeSpan next = (TimeSpan)Value + TimeSpan.FromSeconds(scale);
+            TimeSpan next = (TimeSpan)variable.Value + TimeSpan.FromSeconds(seconds);
             if (next < TimeSpan.Zero)
                 return false;
-            Value = next;
+            variable.Value = next;
             return true;
         }
 

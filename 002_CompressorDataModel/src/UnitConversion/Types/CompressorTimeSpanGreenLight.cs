@@ -65,14 +65,7 @@ namespace CompressorData.Model.UnitConversion.Types
             Value = CompressorTimeSpan.ParseText(input);
         }
 
-        public override bool Step(int scale)
-        {
-            TimeSpan next = (TimeSpan)Value + TimeSpan.FromSeconds(scale);
-            if (next < TimeSpan.Zero)
-                return false;
-            Value = next;
-            return true;
-        }
+        public override bool Step(int scale) => CompressorTimeSpan.StepBy(this, scale);
 
         public override string ToString()
         {
