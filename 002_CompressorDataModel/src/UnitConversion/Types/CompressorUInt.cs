@@ -26,7 +26,7 @@ namespace CompressorData.Model.UnitConversion.Types
         /// <summary>
         /// The two words as one number, Upper high; setting it is a user's edit of both.
         /// </summary>
-        protected uint Words { get { return (uint)((uint)Upper.Value << 16 | Lower.Value); } set { SetRawValue((ushort)(value >> 16), (ushort)value); } }
+        protected uint Words { get { return (uint)Upper.Value << 16 | Lower.Value; } set { SetRawValue((ushort)(value >> 16), (ushort)value); } }
 
         public override string ToString() => ConvertedText() ?? Value.ToString();
 

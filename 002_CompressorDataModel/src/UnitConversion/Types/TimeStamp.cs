@@ -34,7 +34,7 @@ namespace CompressorData.Model.UnitConversion.Types
     {
         get
         {
-            // Any restriction on Source raises the whole timestamp to PresetNAVx3; with none, it
+            // Any restriction on Date raises the whole timestamp to PresetNAVx3; with none, it
             // is unrestricted.
             return !Date.RestrictionChecks(Date.ReadRestrictionLevel)
                 ? RestrictionLevel.None
