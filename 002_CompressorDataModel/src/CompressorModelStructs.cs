@@ -6,6 +6,15 @@ using CompressorData.Model.UnitConversion.Types;
 namespace CompressorData.Model
 {
     /// <summary>
+    /// From no restriction to none allowed: a preset-only register is stricter than a free one.
+    /// </summary>
+    public enum RestrictionLevel { None, PresetNA, PresetNAVx3, Denied }
+
+    public enum OEMDisplayLevel { None }
+
+    public enum SpecialRegisterType { None }
+
+    /// <summary>
     /// AllowMultiple lets one property span several registers, with one attribute for each address.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property, AllowMultiple = true)]

@@ -1,5 +1,4 @@
 using System;
-using Logging;
 
 
 namespace CompressorData.Model
@@ -23,6 +22,11 @@ namespace CompressorData.Model
         }
         #endregion
 
+        public GeneratedProperty(VariablePropertyType type)
+        {
+            Type = type;
+        }
+
         #region Properties
 
 
@@ -36,9 +40,32 @@ namespace CompressorData.Model
     /// </summary>
     public sealed class ParameterProperty
     {
+        private readonly bool _copy;
+        private readonly object _value;
+
+        /// <summary>
+        /// Reads the property Name of Source: once now when copy is true, else on every read.
+        /// </summary>
+        public ParameterProperty(bool copy, GeneratedProperty.VariablePropertyType flg, object source, string name)
+        {
+            Flg = flg;
+            Source = source;
+            Name = name;
+            _copy = copy;
+            if (copy)
+                _value = ReadValue();
+        }
+
+        private object ReadValue()
+        {
+            return Source?.GetType().GetProperty(Name)?.GetValue(Source, null);
+        }
+
         #region Properties
-        public object PropertyValue { get; }
+        public object PropertyValue { get { return _copy ? _value : ReadValue(); } }
         public string Name { get; }
+        public GeneratedProperty.VariablePropertyType Flg { get; }
+        public object Source { get; }
         #endregion
     }
 }

@@ -3,6 +3,11 @@ using System.Xml.Serialization;
 using CompressorData.Model.UnitConversion.Types;
 using System.Collections.Generic;
 using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+using CompressorData.Model.UnitConversion;
 
 namespace CompressorData.Model
 {
@@ -43,8 +48,21 @@ namespace CompressorData.Model
 
         /// <summary>
         /// Raw 16-bit word; any scaling or masking belongs to the variables in Targets, not here.
+        /// Setting it (as the poll does) raises PropertyChanged("Value") when the word is new.
         /// </summary>
-        public ushort Value { get; set; }
+        public ushort Value
+        {
+            get { return _value; }
+            set
+            {
+                bool changed = !hasValue || _value != value;
+                _value = value;
+                hasValue = true;
+                if (changed)
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Value"));
+            }
+        }
+        private ushort _value;
         /// <summary>
         /// Separates a zero that was read from a register that has not been read yet, since Value
         /// is zero in both cases.
@@ -55,6 +73,29 @@ namespace CompressorData.Model
         public RestrictionLevel WriteRestrictionLevel { get; set; }
 
         #endregion
+
+        /// <summary>
+        /// The model's handler for a user's edit (CompressorModelBase.UserRegisterUpdate).
+        /// </summary>
+        internal CompressorModelBase.UpdateRegisterDelegate UserUpdate;
+
+        /// <summary>
+        /// A user's edit through a variable: sets Value and reports this register to the model, which
+        /// raises UserRegisterUpdate. The poll sets Value alone.
+        /// </summary>
+        public void SetUserValue(ushort value)
+        {
+            Value = value;
+            UserUpdate?.Invoke(this);
+        }
+
+        /// <summary>
+        /// True when the level restricts this register at all.
+        /// </summary>
+        public bool RestrictionChecks(RestrictionLevel level)
+        {
+            return level != RestrictionLevel.None;
+        }
     }
 
     public abstract partial class CompressorModelBase : INotifyPropertyChanged, IDisposable
@@ -101,12 +142,17 @@ namespace CompressorData.Model
 
         #region Properties
 
-        public ushort AccessCodeInputAddress { get; }
-        public ushort SourcePrivilegeInputAddress { get; }
-        public ushort ModbusSlaveIdAddress { get; }
+        public ushort AccessCodeInputAddress { get { return ACCESSCODEINPUT_ADDRESS; } }
+        public ushort SourcePrivilegeInputAddress { get { return SOURCEPRIVILIGE_ADDRESS; } }
+        public ushort ModbusSlaveIdAddress { get { return MODBUSSLAVEID_ADDRESS; } }
 
         public List<Register> Registers { get; private set; }
-        public ushort UnitSystemIdAddress { get; }
+        public ushort UnitSystemIdAddress { get { return UNITSYSTEMID_ADDRESS; } }
+
+        /// <summary>
+        /// The variables of the definitions, in their order there.
+        /// </summary>
+        public List<CompressorVariableBase> Variables { get; private set; }
 
         #endregion
         private bool _disposed = false;
@@ -119,6 +165,95 @@ namespace CompressorData.Model
         /// </summary>
         protected delegate void BulkSubModelActionDelegate(System.Reflection.PropertyInfo property,
             params object[] parameters);
+
+        public void Dispose()
+        {
+            if (_disposed)
+                return;
+            _disposed = true;
+            UserRegisterUpdate = null;
+            Registers?.ForEach(register => register.UserUpdate = null);
+        }
+
+        /// <summary>
+        /// Loads definitions XML whose root holds a RegisterDefinitionList ("Registers") and a
+        /// VariableSectionList ("Sections"): one Register for each definition, then each valid variable
+        /// with its generated members filled.
+        /// </summary>
+        protected void Load(Stream definitions)
+        {
+            XElement root = XDocument.Load(definitions).Root;
+            var registerList = (RegisterDefinitionList)new XmlSerializer(typeof(RegisterDefinitionList)).Deserialize(root.Element("Registers").CreateReader());
+            var sectionList = (VariableSectionList)new XmlSerializer(typeof(VariableSectionList)).Deserialize(root.Element("Sections").CreateReader());
+            _OnUpdateRegister = register => UserRegisterUpdate?.Invoke(register);
+            Registers = registerList.Registers.Select(definition => new Register
+            {
+                Address = definition.Address, ReadRestrictionLevel = definition.ReadRestrictionLevel,
+                WriteRestrictionLevel = definition.WriteRestrictionLevel, RegisterType = definition.RegisterType,
+                OEMDisplay = definition.OEMDisplay, Targets = new List<CompressorVariableBase>(), UserUpdate = _OnUpdateRegister
+            }).ToList();
+            RegisterReference.RegisterDefinitionLookupHandler lookup = address => registerList.Registers.Find(definition => definition.Address == address);
+            RegisterReference.OnNewRegisterReference += lookup;
+            try
+            {
+                Variables = sectionList.Sections.SelectMany(section => section.Variables)
+                    .Where(definition => definition.IsValidVariable).Select(CreateVariable).ToList();
+            }
+            finally
+            {
+                RegisterReference.OnNewRegisterReference -= lookup;
+            }
+        }
+
+        /// <summary>
+        /// The variable of the definition's TypeName (a type of UnitConversion.Types): Register members
+        /// by the MemberName of their reference, Mask, Scale and parameters from the definition.
+        /// </summary>
+        private CompressorVariableBase CreateVariable(VariableDefinition definition)
+        {
+            Type type = typeof(CompressorVariableBase).Assembly.GetType(typeof(UnitConversion.Types.Index).Namespace + "." + definition.Type, true);
+            var variable = (CompressorVariableBase)Activator.CreateInstance(type);
+            variable.Name = definition.Name;
+            variable.Description = definition.Summary;
+            var parameters = definition.Parameters;
+            foreach (PropertyInfo property in type.GetProperties())
+            {
+                var generated = (GeneratedProperty)Attribute.GetCustomAttribute(property, typeof(GeneratedProperty));
+                object value = null;
+                if (generated == null)
+                    continue;
+                if (generated.Type == GeneratedProperty.VariablePropertyType.Register)
+                {
+                    RegisterReference reference = definition.RegisterReferences.References.Find(r => r.MemberName == property.Name);
+                    Register register = reference == null ? null : Registers.Find(r => r.Address == reference.RegisterRef.Address);
+                    register?.Targets.Add(variable);
+                    value = register;
+                }
+                else if (generated.Type == GeneratedProperty.VariablePropertyType.Mask)
+                    value = definition.Mask;
+                else if (generated.Type == GeneratedProperty.VariablePropertyType.Scale)
+                    value = Convert.ChangeType(definition.Scale, property.PropertyType);
+                else if (generated.Type == GeneratedProperty.VariablePropertyType.Parameter)
+                {
+                    VariableDefinition.Parameter parameter = parameters.Find(p => p.Name == property.Name);
+                    value = parameter == null ? null : Convert.ChangeType(ModeString(parameter.Value), property.PropertyType);
+                }
+                if (value != null)
+                    property.SetValue(variable, value, null);
+            }
+            return variable;
+        }
+
+        /// <summary>
+        /// A value "Lang.en.Constants.ModeStrings.X" is the text of that constant in Lang.dll.
+        /// </summary>
+        private static string ModeString(string value)
+        {
+            if (!value.StartsWith(VariableDefinition.Parameter.LANG_EN_ASSEMBLY_NAMESPACE))
+                return value;
+            return (string)typeof(Lang.en.Constants.ModeStrings)
+                .GetField(value.Substring(VariableDefinition.Parameter.LANG_EN_ASSEMBLY_NAMESPACE.Length)).GetValue(null);
+        }
         #endregion
     }
 }

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Logging;
 
 namespace CompressorData.Model
 {
@@ -54,7 +53,10 @@ namespace CompressorData.Model
         public RestrictionLevel ReadRestrictionLevel { get; set; }
 
         [XmlAttribute]
-        public RestrictionLevel WriteRestrictionLevel { get; set; }
+        public RestrictionLevel WriteRestrictionLevel { get; set; } = DEFAULT_WRITERESTRICTIONLEVEL;
+
+        [XmlAttribute]
+        public OEMDisplayLevel OEMDisplay { get; set; }
 
         #endregion
     }

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml.Serialization;
 
 namespace CompressorData.Model
@@ -37,7 +39,12 @@ namespace CompressorData.Model
         /// Left out of the XML; it is filled in through the lookup on Address after loading.
         /// </summary>
         [XmlIgnore]
-        public RegisterDefinition RegisterRef { get; set; }
+        public RegisterDefinition RegisterRef
+        {
+            get { return _registerRef ?? (_registerRef = OnNewRegisterReference?.Invoke(Address)); }
+            set { _registerRef = value; }
+        }
+        private RegisterDefinition _registerRef;
 
         #endregion
     }
@@ -114,11 +121,33 @@ namespace CompressorData.Model
         /// <summary>
         /// Kept out of the XML; the XML stores the same data as the single string ParameterString.
         /// </summary>
+        /// <summary>
+        /// ParameterString reads "Name=Value;Name=Value".
+        /// </summary>
         [XmlIgnore]
-        public List<Parameter> Parameters { get; set; }
+        public List<Parameter> Parameters
+        {
+            get
+            {
+                return (ParameterString ?? string.Empty).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries)
+                    .Select(parameter => parameter.Split(new[] { '=' }, 2))
+                    .Select(pair => new Parameter { Name = pair[0].Trim(), Value = pair.Length > 1 ? pair[1].Trim() : string.Empty }).ToList();
+            }
+            set { ParameterString = string.Join(";", value.Select(parameter => parameter.Name + "=" + parameter.Value)); }
+        }
         [XmlElement("Parameters")]
         public string ParameterString { get; set; }
-        public bool IsValidVariable { get; }
+        /// <summary>
+        /// A name, a type and registers that are all defined.
+        /// </summary>
+        public bool IsValidVariable
+        {
+            get
+            {
+                return !string.IsNullOrEmpty(Name) && !string.IsNullOrEmpty(Type) && RegisterReferences?.References != null
+                    && RegisterReferences.References.Count > 0 && RegisterReferences.References.All(reference => reference.RegisterRef != null);
+            }
+        }
 
 
         #endregion

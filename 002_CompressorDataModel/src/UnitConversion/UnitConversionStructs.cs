@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Reflection;
 using System.Resources;
 using CompressorData.Model;
-using Logging;
 
 namespace CompressorData.Model.UnitConversion
 {
@@ -48,6 +48,26 @@ namespace CompressorData.Model.UnitConversion
 
         #endregion
 
+        /// <summary>
+        /// Marks a unit system's conversion method for variableType (or a type derived from it),
+        /// whose values show in units.
+        /// </summary>
+        public Converter(Type variableType, string units)
+        {
+            VariableType = variableType;
+            Units = units;
+            Format = FORMAT_DEC_DEFAULT;
+        }
+
+        /// <summary>
+        /// The value in Format, with {UNIT} filled by units (this converter's Units when null).
+        /// </summary>
+        public string ToString(object value, string units = null)
+        {
+            units = units ?? Units ?? FORMAT_UNIT_DEFAULT;
+            return string.Format(Format.Replace(FORMAT_TAG_UNIT, IsLocalizable ? CompressorDataFormatting.Resources.GetString(units) : units), value);
+        }
+
         #region Properties
 
         public string Format { get; set; }
@@ -69,9 +89,15 @@ namespace CompressorData.Model.UnitConversion
         /// Conversion methods of this system, grouped by direction: to value, to display string and
         /// back to raw words.
         /// </summary>
-        public List<MethodInfo> ConversionMethods_ToValue { get; }
-        public List<MethodInfo> ConversionMethods_ToString { get; }
-        public List<MethodInfo> ConversionMethods_ToRaw { get; }
+        public List<MethodInfo> ConversionMethods_ToValue { get { return ConversionMethods(typeof(object)); } }
+        public List<MethodInfo> ConversionMethods_ToString { get { return ConversionMethods(typeof(string)); } }
+        public List<MethodInfo> ConversionMethods_ToRaw { get { return ConversionMethods(typeof(ushort[])); } }
+
+        public ConversionSystem(string name, string description)
+        {
+            Name = name;
+            Description = description;
+        }
 
         public bool Abstract { get; set; }
         public string Name { get; private set; }
@@ -84,6 +110,12 @@ namespace CompressorData.Model.UnitConversion
         public Type SystemType { get; set; }
 
         #endregion
+
+        private List<MethodInfo> ConversionMethods(Type returnType)
+        {
+            return SystemType.GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy)
+                .Where(method => method.ReturnType == returnType && method.IsDefined(typeof(Converter), false)).ToList();
+        }
     }
 
     public static class CompressorDataFormatting
@@ -115,17 +147,63 @@ namespace CompressorData.Model.UnitConversion
 
         #region Properties
 
-        public static string Language { get; set; }
-        public static string Country { get; set; }
+        private static string _language = DEFAULT_LANGUAGE;
+        private static ConversionSystem _unitSystem;
+
+        /// <summary>
+        /// Setting a new language raises UnitSystemChanged with PROPERTY_NAME_LANGUAGE, as texts change.
+        /// </summary>
+        public static string Language
+        {
+            get { return _language; }
+            set
+            {
+                if (_language == value)
+                    return;
+                _language = value;
+                UnitSystemChanged?.Invoke(null, new PropertyChangedEventArgs(PROPERTY_NAME_LANGUAGE));
+            }
+        }
+        public static string Country { get; set; } = DEFAULT_COUNTRY;
 
 
-        public static ResourceManager Resources { get; }
-        public static ResourceManager Resources_Specific { get;}
-        public static ConversionSystem DefaultUnitSystem { get; }
+        /// <summary>
+        /// The texts of Language (Lang.{Language}.default in Lang.dll); Resources_Specific are those
+        /// of Language and Country.
+        /// </summary>
+        public static ResourceManager Resources { get { return LanguageResources(Language, DEFAULT_COUNTRY); } }
+        public static ResourceManager Resources_Specific { get { return LanguageResources(Language, Country); } }
+        public static ConversionSystem DefaultUnitSystem { get { return UnitConversionSystemBase.AvailableConversionSystems.First(); } }
 
-        public static ConversionSystem UnitSystem { get; set; }
+        /// <summary>
+        /// DefaultUnitSystem until set; setting another system raises UnitSystemChanged.
+        /// </summary>
+        public static ConversionSystem UnitSystem
+        {
+            get { return _unitSystem ?? DefaultUnitSystem; }
+            set
+            {
+                if (UnitSystem == value)
+                    return;
+                _unitSystem = value;
+                UnitSystemChanged?.Invoke(null, new PropertyChangedEventArgs(PROPERTY_NAME_UNITSYSTEM));
+            }
+        }
 
         #endregion
+
+        private static readonly Dictionary<string, ResourceManager> _resources = new Dictionary<string, ResourceManager>();
+
+        private static ResourceManager LanguageResources(string language, string country)
+        {
+            string name = string.Format(FORMAT_NAMESPACE_LANG, language ?? DEFAULT_LANGUAGE, country ?? DEFAULT_COUNTRY);
+            lock (_resources)
+            {
+                if (!_resources.ContainsKey(name))
+                    _resources[name] = new ResourceManager(name, typeof(Lang.en._default).Assembly);
+                return _resources[name];
+            }
+        }
     }
     #region Mode Strings
 
@@ -138,7 +216,18 @@ namespace CompressorData.Model.UnitConversion
 
         public int Index { get; set; }
         public string TextKey { get; set; }
-        public string Text { get; }
+        /// <summary>
+        /// The text of TextKey (its \ / wrapper, as in the mode strings, dropped) in the current
+        /// language, or the key itself when the language has no such text.
+        /// </summary>
+        public string Text
+        {
+            get
+            {
+                string key = TextKey.Replace(@"\", string.Empty).Replace("/", string.Empty);
+                return CompressorDataFormatting.Resources.GetString(key) ?? key;
+            }
+        }
         #endregion
     }
     #endregion

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using CompressorData.Model.UnitConversion.Types;
-using Logging;
 
 namespace CompressorData.Model.UnitConversion
 {
@@ -28,6 +28,12 @@ namespace CompressorData.Model.UnitConversion
         public delegate object ValueDelegate(Converter converter, List<ParameterProperty> parameterProperties,
             params ushort[] registerValues);
 
+        /// <summary>
+        /// Turns a typed value back into the raw register words, the reverse of ValueDelegate.
+        /// </summary>
+        public delegate ushort[] RawDelegate(Converter converter, object value,
+            List<ParameterProperty> parameterProperties, params ushort[] registerValues);
+
         #endregion
 
         #region Auxiliary Types
@@ -42,6 +48,93 @@ namespace CompressorData.Model.UnitConversion
         #region Properties
 
         public static List<ConversionSystem> AvailableConversionSystems { get; protected set; }
+
+        #endregion
+
+        /// <summary>
+        /// Every class of this assembly marked ConversionSystem and not Abstract, by SystemId.
+        /// </summary>
+        static UnitConversionSystemBase()
+        {
+            AvailableConversionSystems = typeof(UnitConversionSystemBase).Assembly.GetTypes()
+                .Select(type => new { type, system = (ConversionSystem)Attribute.GetCustomAttribute(type, typeof(ConversionSystem), false) })
+                .Where(found => found.system != null && !found.system.Abstract)
+                .Select(found => { found.system.SystemType = found.type; return found.system; })
+                .OrderBy(system => system.SystemId).ToList();
+        }
+
+        #region Conversions shared by the unit systems
+
+        public const string PARAMETER_PROPERTY_INPUT_IS_METRIC = "InputIsMetric";
+        public const string PARAMETER_PROPERTY_INPUT_IS_ABSOLUTE = "InputIsAbsolute";
+        public const string PARAMETER_PROPERTY_OUTPUT_IS_ABSOLUTE = "OutputIsAbsolute";
+        public const string PARAMETER_PROPERTY_WRITE_ABSOLUTE = "WriteAbsolute";
+
+        protected const double KELVIN_OFFSET = 273.15, RANKINE_OFFSET = 459.67, KPA_PER_PSI = 6.894757, ATMOSPHERE_KPA = 101.325;
+
+        protected static bool Flag(List<ParameterProperty> parameterProperties, string name)
+        {
+            return parameterProperties.Any(parameter => parameter.Name == name && true.Equals(parameter.PropertyValue));
+        }
+
+        private static double Scale(List<ParameterProperty> parameterProperties)
+        {
+            ParameterProperty scale = parameterProperties.FirstOrDefault(parameter => parameter.Name == PARAMETER_PROPERTY_SCALE);
+            return scale == null ? 1 : Convert.ToDouble(scale.PropertyValue);
+        }
+
+        /// <summary>
+        /// The register word as a signed number times Scale.
+        /// </summary>
+        protected static double Scaled(List<ParameterProperty> parameterProperties, ushort[] registerValues)
+        {
+            return (short)registerValues[0] * Scale(parameterProperties);
+        }
+
+        protected static ushort[] Unscaled(List<ParameterProperty> parameterProperties, double value)
+        {
+            return new[] { (ushort)(short)Math.Round(value / Scale(parameterProperties)) };
+        }
+
+        /// <summary>
+        /// A temperature register in degrees Celsius: the input is Celsius (Kelvin when absolute) if
+        /// InputIsMetric, else Fahrenheit (Rankine when absolute).
+        /// </summary>
+        protected static double Celsius(List<ParameterProperty> parameterProperties, ushort[] registerValues)
+        {
+            double input = Scaled(parameterProperties, registerValues);
+            bool absolute = Flag(parameterProperties, PARAMETER_PROPERTY_INPUT_IS_ABSOLUTE);
+            if (Flag(parameterProperties, PARAMETER_PROPERTY_INPUT_IS_METRIC))
+                return absolute ? input - KELVIN_OFFSET : input;
+            return ((absolute ? input - RANKINE_OFFSET : input) - 32) * 5 / 9;
+        }
+
+        protected static ushort[] CelsiusToRaw(List<ParameterProperty> parameterProperties, double celsius)
+        {
+            bool absolute = Flag(parameterProperties, PARAMETER_PROPERTY_INPUT_IS_ABSOLUTE);
+            if (Flag(parameterProperties, PARAMETER_PROPERTY_INPUT_IS_METRIC))
+                return Unscaled(parameterProperties, absolute ? celsius + KELVIN_OFFSET : celsius);
+            double fahrenheit = celsius * 9 / 5 + 32;
+            return Unscaled(parameterProperties, absolute ? fahrenheit + RANKINE_OFFSET : fahrenheit);
+        }
+
+        /// <summary>
+        /// A pressure register in kPa gauge: the input is kPa if InputIsMetric, else psi; with
+        /// WriteAbsolute the register holds absolute pressure, so one atmosphere comes off.
+        /// </summary>
+        protected static double Kilopascal(List<ParameterProperty> parameterProperties, ushort[] registerValues)
+        {
+            double input = Scaled(parameterProperties, registerValues);
+            double kilopascal = Flag(parameterProperties, PARAMETER_PROPERTY_INPUT_IS_METRIC) ? input : input * KPA_PER_PSI;
+            return Flag(parameterProperties, PARAMETER_PROPERTY_WRITE_ABSOLUTE) ? kilopascal - ATMOSPHERE_KPA : kilopascal;
+        }
+
+        protected static ushort[] KilopascalToRaw(List<ParameterProperty> parameterProperties, double kilopascal)
+        {
+            if (Flag(parameterProperties, PARAMETER_PROPERTY_WRITE_ABSOLUTE))
+                kilopascal += ATMOSPHERE_KPA;
+            return Unscaled(parameterProperties, Flag(parameterProperties, PARAMETER_PROPERTY_INPUT_IS_METRIC) ? kilopascal : kilopascal / KPA_PER_PSI);
+        }
 
         #endregion
 
