@@ -2,7 +2,7 @@ using System;
 
 namespace CompressorData.Remote
 {
-    public sealed class CommunicationEventArgs : EventArgs
+    public sealed partial class CommunicationEventArgs : EventArgs
     {
         internal CommunicationEventArgs(RemoteConnectionState connectionState)
             : base()
@@ -10,6 +10,12 @@ namespace CompressorData.Remote
             ConnectionState = connectionState;
         }
 
-        public RemoteConnectionState ConnectionState { get; private set; }
+        internal CommunicationEventArgs(RemoteConnectionState connectionState, Communication.Modbus.ModbusClient clientInformation)
+            : this(connectionState)
+        {
+            ClientInformation = clientInformation;
+        }
+
+        public RemoteConnectionState ConnectionState { get { return State; } private set { State = value; } }
     }
 }

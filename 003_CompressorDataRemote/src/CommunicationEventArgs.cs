@@ -7,7 +7,7 @@ namespace CompressorData.Remote
     /// <summary>
     ///     Contains event information for the CompressorCommunicationEvent
     /// </summary>
-    public sealed class CommunicationEventArgs
+    public sealed partial class CommunicationEventArgs
     {
         /// <summary>
         ///     Gets the state of the connection

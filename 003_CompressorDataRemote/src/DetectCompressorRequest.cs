@@ -1,3 +1,6 @@
+using System.Linq;
+using Communication.Modbus;
+
 namespace CompressorData.Remote
 {
     /// <summary>
@@ -34,6 +37,33 @@ namespace CompressorData.Remote
         public const int CRITERIA_OFFSET = 10; // variant
 
         /// <summary>
+        ///     Initializes a request to detect the compressors that answer a read of
+        ///     <paramref name="queryAddress" /> at these baud rates and slave addresses; each baud rate goes
+        ///     as two bytes, divided by <see cref="ModbusClient.SCALINGFACTOR_BAUDRATE" />
+        /// </summary>
+        public DetectCompressorRequest(ushort queryAddress, int[] baudRates, byte[] slaveAddresses)
+            : this(new GenericServerMessage(ServerFunction.CompressorDetect, Word(queryAddress)
+                .Concat(new[] {(byte) baudRates.Length, (byte) slaveAddresses.Length})
+                .Concat(baudRates.SelectMany(rate => Word(rate / ModbusClient.SCALINGFACTOR_BAUDRATE)))
+                .Concat(slaveAddresses).ToArray()).RawMessage)
+        {
+        }
+
+        /// <summary>
+        ///     Initializes a request from the bytes received
+        /// </summary>
+        public DetectCompressorRequest(byte[] message)
+            : base(message)
+        {
+            QueryAddress = (ushort) Word(message, QUERYADDRESS_OFFSET);
+            BaudRateCount = message[BAUDRATE_COUNT_OFFSET];
+            SlaveAddressCount = message[SLAVEADDRESS_COUNT_OFFSET];
+            BaudRates = Enumerable.Range(0, BaudRateCount)
+                .Select(i => Word(message, BaudRatesOffset + 2 * i) * ModbusClient.SCALINGFACTOR_BAUDRATE).ToArray();
+            SlaveAddresses = message.Skip(SlaveAddressesOffset).Take(SlaveAddressCount).ToArray();
+        }
+
+        /// <summary>
         ///     Gets or sets the address the client is querying for in the attempt
         /// </summary>
         /// <value>The address used in the query.</value>
@@ -49,7 +79,7 @@ namespace CompressorData.Remote
         ///     Gets the baud rates offset.
         /// </summary>
         /// <value>The baud rates offset.</value>
-        public byte BaudRatesOffset => (byte) (CRITERIA_OFFSET + BaudRateCount*2);
+        public byte BaudRatesOffset => CRITERIA_OFFSET;
 
         /// <summary>
         ///     Gets or sets the baud rates to enumerate

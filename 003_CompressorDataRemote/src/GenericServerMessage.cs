@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace CompressorData.Remote
 {
     /// <summary>
@@ -32,6 +34,35 @@ namespace CompressorData.Remote
         protected byte[] _message;
 
         /// <summary>
+        ///     Initializes a new message: <see cref="HEADER" />, <paramref name="functionCode" />, the
+        ///     length of <paramref name="data" /> (2 bytes, high byte first), then the data
+        /// </summary>
+        public GenericServerMessage(ServerFunction functionCode, byte[] data)
+            : this(HEADER.Concat(new[] {(byte) functionCode}).Concat(Word(data.Length)).Concat(data).ToArray())
+        {
+        }
+
+        /// <summary>
+        ///     Initializes a message from the bytes received
+        /// </summary>
+        public GenericServerMessage(byte[] message)
+        {
+            _message = message;
+            FunctionCode = (ServerFunction) message[OFFSET_FUNCTIONCODE];
+            IsErrorMessage = ((byte) FunctionCode & (byte) ServerFunction.Error) != 0;
+        }
+
+        /// <summary>
+        ///     The two bytes of <paramref name="value" />, high byte first
+        /// </summary>
+        protected static byte[] Word(int value) => new[] {(byte) (value >> 8), (byte) value};
+
+        /// <summary>
+        ///     The word at <paramref name="offset" />, high byte first
+        /// </summary>
+        protected static int Word(byte[] message, int offset) => message[offset] << 8 | message[offset + 1];
+
+        /// <summary>
         ///     Gets or sets the function code.
         /// </summary>
         /// <value>The function code.</value>
@@ -49,13 +80,13 @@ namespace CompressorData.Remote
         ///     Gets a value indicating whether this instance is server message.
         /// </summary>
         /// <value><c>true</c> if this instance is server message; otherwise, <c>false</c>.</value>
-        public bool IsServerMessage { get; }
+        public bool IsServerMessage => _message.Take(HEADER.Length).SequenceEqual(HEADER);
 
         /// <summary>
         ///     Gets the raw message.
         /// </summary>
         /// <value>The raw message.</value>
-        public byte[] RawMessage { get; }
+        public byte[] RawMessage => _message;
 
         /// <summary>
         ///     Gets the length of the data.
@@ -64,12 +95,12 @@ namespace CompressorData.Remote
         /// </summary>
         /// <value>The length of the data.</value>
         /// <seealso cref="RawMessage" />
-        public int DataLength { get; }
+        public int DataLength => RawMessageLength - OFFSET_DATA;
 
         /// <summary>
         ///     Gets the length of the raw message.
         /// </summary>
         /// <value>The length of the raw message.</value>
-        public int RawMessageLength { get; }
+        public int RawMessageLength => _message.Length;
     }
 }

@@ -1,4 +1,7 @@
 using System.IO.Ports;
+using System.Linq;
+using System.Text;
+using Communication.Modbus;
 
 namespace CompressorData.Remote
 {
@@ -38,6 +41,30 @@ namespace CompressorData.Remote
         ///     The pramete r_ portnam e_ offset
         /// </summary>
         public const int PARAMETER_PORTNAME_OFFSET = 11;
+
+        /// <summary>
+        ///     Initializes a request to open <paramref name="portName" /> with these settings; the baud
+        ///     rate goes as two bytes, divided by <see cref="ModbusClient.SCALINGFACTOR_BAUDRATE" />,
+        ///     the port name in UTF-32
+        /// </summary>
+        public OpenSerialPortRequest(string portName, int baudRate, Parity parity, StopBits stopBits, byte dataBits)
+            : this(new GenericServerMessage(ServerFunction.SerialPortOpen, new[] {(byte) parity, (byte) stopBits, dataBits}
+                .Concat(Word(baudRate / ModbusClient.SCALINGFACTOR_BAUDRATE)).Concat(Encoding.UTF32.GetBytes(portName)).ToArray()).RawMessage)
+        {
+        }
+
+        /// <summary>
+        ///     Initializes a request from the bytes received
+        /// </summary>
+        public OpenSerialPortRequest(byte[] message)
+            : base(message)
+        {
+            Parity = (Parity) message[PARAMETER_PARITY_OFFSET];
+            StopBits = (StopBits) message[PARAMETER_STOPBITS_OFFSET];
+            DataBits = message[PARAMETER_DATABITS_OFFSET];
+            BaudRate = Word(message, PARAMETER_BAUDRATE_OFFSET) * ModbusClient.SCALINGFACTOR_BAUDRATE;
+            PortName = Encoding.UTF32.GetString(message, PARAMETER_PORTNAME_OFFSET, message.Length - PARAMETER_PORTNAME_OFFSET);
+        }
 
         /// <summary>
         ///     Gets or sets the parity.

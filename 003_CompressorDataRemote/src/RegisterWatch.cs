@@ -38,6 +38,18 @@ namespace CompressorData.Remote
 
         #endregion
 
+        /// <summary>
+        ///     Initializes a new instance of the <see cref="RegisterWatch" /> class
+        ///     for the registers from <paramref name="startAddress" /> up to, not including,
+        ///     <paramref name="endAddress" />
+        /// </summary>
+        public RegisterWatch(ushort startAddress, ushort endAddress, string key)
+        {
+            StartAddress = startAddress;
+            EndAddress = endAddress;
+            Key = key;
+        }
+
         #region Properties
 
         /// <summary>

@@ -1,8 +1,8 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using CompressorData.Model;
-using CompressorData.Model.PDF_Definitions;
 using Communication.Modbus;
-using Logging;
 
 namespace CompressorData.Remote
 {
@@ -37,6 +37,55 @@ namespace CompressorData.Remote
         private RegisterWatch[] _overlappingRegisters;
 
         #endregion
+
+        /// <summary>
+        ///     Initializes a new instance of the <see cref="RegisterWatchList" /> class
+        ///     with ranges of at most <see cref="RegisterWatch.COUNT_MAX" /> registers covering the
+        ///     given addresses; addresses within <see cref="RANGE_OVERLAP_TOLERANCE" /> of each other
+        ///     share a range, which then also covers the ones between them (<see cref="KEY_OVERLAP" />)
+        /// </summary>
+        public RegisterWatchList(IEnumerable<ushort> addresses)
+        {
+            var overlapping = new List<RegisterWatch>();
+            int start = -1, end = 0;
+            var joined = false;
+            void AddWatch()
+            {
+                var watch = new RegisterWatch((ushort) start, (ushort) end, joined ? KEY_OVERLAP : start.ToString());
+                Add(watch);
+                if (joined)
+                    overlapping.Add(watch);
+            }
+            foreach (var address in addresses.Distinct().OrderBy(a => a))
+            {
+                if (start >= 0 && address - end < RANGE_OVERLAP_TOLERANCE && address - start < RegisterWatch.COUNT_MAX)
+                {
+                    joined |= address != end;
+                    end = address + 1;
+                    continue;
+                }
+                if (start >= 0)
+                    AddWatch();
+                start = address;
+                end = address + 1;
+                joined = false;
+            }
+            if (start >= 0)
+                AddWatch();
+            _overlappingRegisters = overlapping.ToArray();
+        }
+
+        /// <summary>
+        ///     Finds the watch entry whose range holds the register at <paramref name="index" />
+        /// </summary>
+        /// <exception cref="ArgumentOutOfRangeException">If no range holds the register</exception>
+        public RegisterWatch FindAtIndex(int index)
+        {
+            foreach (var watch in this)
+                if (index >= watch.StartAddress && index < watch.EndAddress)
+                    return watch;
+            throw new ArgumentOutOfRangeException(nameof(index));
+        }
 
         #region Properties
 

@@ -1,13 +1,14 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.IO.Ports;
 using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
 using CompressorData.Model;
 using Communication.Modbus;
+using Communication.Modbus.Messages;
 using Communication.Modbus.ModbusException;
-using Logging;
 
 namespace CompressorData.Remote
 {
@@ -283,6 +284,21 @@ namespace CompressorData.Remote
         /// </summary>
         private bool _delayedDisconnectEvent;
 
+        /// <summary>
+        ///     The model's registers by address, as the watches read them
+        /// </summary>
+        private ILookup<ushort, Register> _registers;
+
+        /// <summary>
+        ///     The client the current connection was opened with
+        /// </summary>
+        private ModbusClient _client;
+
+        /// <summary>
+        ///     Held for each exchange, so polling, writing and detecting take turns
+        /// </summary>
+        protected readonly object ExchangeLock = new object();
+
         #endregion
 
         #endregion
@@ -351,7 +367,11 @@ namespace CompressorData.Remote
         {
             // The setter is protected, so only subclasses decide the level that is exposed.
             get { return _accessLevel; }
-            protected set { _accessLevel = value; }
+            protected set
+            {
+                _accessLevel = value;
+                OnPropertyChanged(PROPERTYNAME_ACCESSLEVEL);
+            }
         }
 
         /// <summary>
@@ -375,8 +395,18 @@ namespace CompressorData.Remote
         public CompressorModelBase CompressorModel
         {
             // Plain storage; setting the model does not raise PropertyChanged.
+            // Its registers become the watches the poll reads; a user's edit of one is written.
             get { return _modelBase; }
-            set { _modelBase = value; }
+            set
+            {
+                if (_modelBase != null)
+                    _modelBase.UserRegisterUpdate -= OnUserRegisterUpdate;
+                _modelBase = value;
+                _registers = value.Registers.Where(r => r.Targets.Count > 0).ToLookup(r => r.Address);
+                Watches = new RegisterWatchList(_registers.Select(r => r.Key));
+                value.UserRegisterUpdate += OnUserRegisterUpdate;
+                StartTimer();
+            }
         }
 
         /// <summary>
@@ -415,14 +445,14 @@ namespace CompressorData.Remote
         ///     is connected
         /// </summary>
         /// <value><c>true</c> if [has valid compressor connection]; otherwise, <c>false</c>.</value>
-        public virtual bool HasValidCompressorConnection { get; }
+        public virtual bool HasValidCompressorConnection => HasValidConnection && HasDetectedCompressor;
 
         /// <summary>
         ///     Gets a value indicating whether remote communication has occurred and
         ///     is atleast able to communicate to the server
         /// </summary>
         /// <value><c>true</c> if [has valid connection]; otherwise, <c>false</c>.</value>
-        public virtual bool HasValidConnection { get; }
+        public virtual bool HasValidConnection => _connection != null && _connection.IsConnected;
 
         /// <summary>
         ///     Gets or sets a value indicating whether [inhibit write].
@@ -475,6 +505,7 @@ namespace CompressorData.Remote
             {
                 _addressID = value;
                 _connection.SlaveAddress = value;
+                OnPropertyChanged(PROPERTYNAME_SLAVEADDRESS);
             }
         }
 
@@ -516,6 +547,238 @@ namespace CompressorData.Remote
         #endregion
 
         #region Methods
+
+        /// <summary>
+        ///     Initializes a new instance of the <see cref="RemoteCompressorBase" /> class
+        ///     polling every <see cref="DEFAULT_POLL_INTERVAL" /> ms once connected
+        /// </summary>
+        protected RemoteCompressorBase()
+        {
+            _pollIntervalMs = DEFAULT_POLL_INTERVAL;
+            _translateTimer = new System.Timers.Timer(DEFAULT_POLL_INTERVAL) {AutoReset = false};
+            _translateTimer.Elapsed += OnTranslateTimerElapsed;
+        }
+
+        /// <summary>
+        ///     Raises the event that goes with <paramref name="state" />: an error state raises
+        ///     <see cref="CommunicationError" />
+        /// </summary>
+        /// <returns><paramref name="state" /></returns>
+        protected RemoteConnectionState OnCommunicationEvent(RemoteConnectionState state)
+        {
+            var handler = state switch
+            {
+                RemoteConnectionState.Connecting => Connecting,
+                RemoteConnectionState.Connected => Connected,
+                RemoteConnectionState.Disconnecting => Disconnecting,
+                RemoteConnectionState.Disconnected => Disconnected,
+                _ => CommunicationError
+            };
+            handler?.Invoke(new CommunicationEventArgs(state, _client));
+            return state;
+        }
+
+        /// <summary>
+        ///     Raises PropertyChanged
+        /// </summary>
+        protected void OnPropertyChanged(string propertyName)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        /// <summary>
+        ///     Opens a connection to <paramref name="client" /> at the current <see cref="SlaveAddress" />:
+        ///     raises Connecting, then runs <paramref name="open" />; if it throws, raises
+        ///     <paramref name="errorState" /> and returns it, else returns Connected.
+        /// </summary>
+        protected RemoteConnectionState Open(ModbusClient client, Action open, RemoteConnectionState errorState)
+        {
+            _client = client;
+            client.SlaveAddress = _addressID;
+            OnCommunicationEvent(RemoteConnectionState.Connecting);
+            try
+            {
+                lock (ExchangeLock)
+                    open();
+            }
+            catch (Exception)
+            {
+                return OnCommunicationEvent(errorState);
+            }
+            OnPropertyChanged(PROPERTYNAME_HASVALIDCONNECTION);
+            return RemoteConnectionState.Connected;
+        }
+
+        /// <summary>
+        ///     Raises Connected and starts polling the compressor
+        /// </summary>
+        protected RemoteConnectionState OnConnected()
+        {
+            InvalidResponseCount = 0;
+            OnCommunicationEvent(RemoteConnectionState.Connected);
+            PollingEnabled = true;
+            StartTimer();
+            return RemoteConnectionState.Connected;
+        }
+
+        /// <summary>
+        ///     Stops polling, raises Disconnecting, runs <paramref name="close" />, raises Disconnected
+        /// </summary>
+        protected void Close(Action close)
+        {
+            PollingEnabled = false;
+            _translateTimer.Stop();
+            OnCommunicationEvent(RemoteConnectionState.Disconnecting);
+            lock (ExchangeLock)
+                close();
+            SetDetectedCompressor(false);
+            OnPropertyChanged(PROPERTYNAME_HASVALIDCONNECTION);
+            OnPropertyChanged(PROPERTYNAME_HASDISCONNECTED);
+            OnCommunicationEvent(RemoteConnectionState.Disconnected);
+        }
+
+        /// <summary>
+        ///     Sends a request to the compressor and returns its reply
+        /// </summary>
+        protected MessageBase Exchange(MessageBase request)
+        {
+            lock (ExchangeLock)
+                return _connection.SendReceive(request);
+        }
+
+        /// <summary>
+        ///     Reads <paramref name="queryAddress" /> from each of <paramref name="slaveAddresses" /> and
+        ///     returns those that answer, with the settings of <paramref name="settings" />
+        /// </summary>
+        protected ModbusClientCollection DetectSlaves(ushort queryAddress, byte[] slaveAddresses, ModbusClient settings)
+        {
+            var found = new ModbusClientCollection();
+            lock (ExchangeLock)
+            {
+                var slaveAddress = _connection.SlaveAddress;
+                foreach (var address in slaveAddresses)
+                {
+                    _connection.SlaveAddress = address;
+                    try
+                    {
+                        Exchange(new ReadRequest {BaseAddress = queryAddress, Quantity = 1});
+                    }
+                    catch (ModbusException)
+                    {
+                        continue;
+                    }
+                    found.Add(new ModbusClient
+                    {
+                        SerialPort = settings.SerialPort, BaudRate = settings.BaudRate, Parity = settings.Parity,
+                        StopBits = settings.StopBits, DataBits = settings.DataBits, SlaveAddress = address
+                    });
+                }
+                _connection.SlaveAddress = slaveAddress;
+            }
+            return found;
+        }
+
+        /// <summary>
+        ///     Maps the kind of a failed exchange to its connection state
+        /// </summary>
+        public static RemoteConnectionState ToConnectionState(ModbusCommunicationException exception)
+        {
+            return exception switch
+            {
+                ModbusCommunicationException.ErrorResponse => RemoteConnectionState.ErrorResponse,
+                ModbusCommunicationException.CRCMismatch => RemoteConnectionState.ErrorCRCMismatch,
+                ModbusCommunicationException.Timeout => RemoteConnectionState.ErrorTimeout,
+                ModbusCommunicationException.InvalidResponse => RemoteConnectionState.ErrorInvalidResponse,
+                ModbusCommunicationException.InvalidRequest => RemoteConnectionState.ErrorInvalidRequest,
+                ModbusCommunicationException.NoConnection => RemoteConnectionState.ErrorNoConnection,
+                _ => RemoteConnectionState.ErrorModbusGeneric
+            };
+        }
+
+        /// <summary>
+        ///     Raises CommunicationError for a failed exchange and counts it; at
+        ///     <see cref="MaxInvalidResponseCount" /> the connection is closed
+        /// </summary>
+        private void OnInvalidResponse(ModbusException exception)
+        {
+            HasException = true;
+            InvalidResponseCount++;
+            SetDetectedCompressor(false);
+            CommunicationError?.Invoke(new CommunicationEventArgs(ToConnectionState(exception.ExceptionType), _client)
+            {
+                CommunicationException = exception.ExceptionType,
+                ModbusException = (exception as ErrorResponseException)?.ExceptionCode ?? default(ModbusExceptionCode)
+            });
+            if (InvalidResponseCount >= MaxInvalidResponseCount)
+                ClosePort();
+        }
+
+        private void SetDetectedCompressor(bool value)
+        {
+            if (HasDetectedCompressor == value)
+                return;
+            HasDetectedCompressor = value;
+            OnPropertyChanged(PROPERTYNAME_HASCOMPRESSORCONNECTION);
+        }
+
+        private void StartTimer()
+        {
+            if (!PollingEnabled || _modelBase == null)
+                return;
+            _translateTimer.Interval = PollInterval;
+            _translateTimer.Start();
+        }
+
+        private void OnTranslateTimerElapsed(object sender, ElapsedEventArgs e)
+        {
+            if (PollingEnabled && !PollingInhibited && !isPaused && Poll())
+                PollSampleComplete?.Invoke();
+            StartTimer();
+        }
+
+        /// <summary>
+        ///     Reads each watched range into the model's registers
+        /// </summary>
+        /// <returns><c>true</c> if every range was read</returns>
+        private bool Poll()
+        {
+            try
+            {
+                foreach (var watch in Watches)
+                {
+                    var words = ((ReadResponse) Exchange(new ReadRequest {BaseAddress = watch.StartAddress, Quantity = watch.Count})).DataWords;
+                    for (var i = 0; i < watch.Count; i++)
+                        foreach (var register in _registers[(ushort) (watch.StartAddress + i)])
+                            register.Value = words[i];
+                }
+            }
+            catch (ModbusException exception)
+            {
+                OnInvalidResponse(exception);
+                return false;
+            }
+            HasException = false;
+            InvalidResponseCount = 0;
+            SetDetectedCompressor(true);
+            return true;
+        }
+
+        /// <summary>
+        ///     Writes a register the user changed, unless <see cref="InhibitWrite" />
+        /// </summary>
+        private void OnUserRegisterUpdate(Register register)
+        {
+            if (InhibitWrite || !HasValidConnection)
+                return;
+            try
+            {
+                Exchange(new WriteMultipleRequest {BaseAddress = register.Address, Quantity = 1, DataWords = new[] {register.Value}});
+            }
+            catch (ModbusException exception)
+            {
+                OnInvalidResponse(exception);
+            }
+        }
 
         /// <summary>
         ///     Detects the compressor.

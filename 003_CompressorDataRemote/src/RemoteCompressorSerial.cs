@@ -50,7 +50,7 @@ namespace CompressorData.Remote
         ///     Gets the type of the connection.
         /// </summary>
         /// <value>The type of the connection.</value>
-        public override ConnectionType ConnectionType => ConnectionType.Direct;
+        public override ConnectionType ConnectionType => ConnectionType.Serial;
 
         /// <summary>
         ///     Gets the last user connections.
@@ -89,6 +89,81 @@ namespace CompressorData.Remote
                 // ok, return it	
                 return temp;
             }
+        }
+
+        /// <summary>
+        ///     Gets the available ports this machine supports
+        /// </summary>
+        public override string[] GetAvailablePorts() => AvailablePorts;
+
+        /// <summary>
+        ///     Gets the recent connections
+        /// </summary>
+        public override ModbusClient[] GetRecentConnections() => (ModbusClient[]) RecentConnections.ToArray(typeof (ModbusClient));
+
+        /// <summary>
+        ///     Opens the serial port as a Modbus RTU connection and starts polling
+        /// </summary>
+        public override RemoteConnectionState OpenPort(string portName, int baudRate, Parity parity, StopBits stopBits, byte dataBits)
+        {
+            var client = new ModbusClient {SerialPort = portName, BaudRate = baudRate, Parity = parity, StopBits = stopBits, DataBits = dataBits};
+            var state = Open(client, () =>
+            {
+                Connection = new ModbusSerialConnection(null, client);
+                Connection.Connect();
+            }, RemoteConnectionState.ErrorOpenPort);
+            return state == RemoteConnectionState.Connected ? OnConnected() : state;
+        }
+
+        /// <summary>
+        ///     Closes the port.
+        /// </summary>
+        public override void ClosePort()
+        {
+            Close(() => Connection?.Disconnect());
+        }
+
+        /// <summary>
+        ///     Reopens the open port at each baud rate and reads <paramref name="queryAddress" /> from each slave
+        ///     address; the ones that answer are returned and put first in the recent connections
+        /// </summary>
+        public override ModbusClientCollection Detect(ushort queryAddress, int[] baudRates, byte[] slaveAddresses)
+        {
+            var serial = (ModbusSerialConnection) Connection;
+            var found = new ModbusClientCollection();
+            lock (ExchangeLock)
+            {
+                var baudRate = serial.BaudRate;
+                void Reopen(int rate)
+                {
+                    serial.Disconnect();
+                    serial.BaudRate = rate;
+                    serial.Connect();
+                }
+                foreach (var rate in baudRates)
+                {
+                    Reopen(rate);
+                    serial.ReadTimeout = ModbusSerialConnection.TIMEOUT_SEARCH;
+                    found.AddRange(DetectSlaves(queryAddress, slaveAddresses, new ModbusClient
+                    {
+                        SerialPort = serial.PortName, BaudRate = rate, Parity = serial.Parity, StopBits = serial.StopBits, DataBits = serial.DataBits
+                    }));
+                }
+                Reopen(baudRate);
+            }
+            var recent = RecentConnections;
+            foreach (ModbusClient client in found)
+            {
+                for (var i = recent.Count - 1; i >= 0; i--)
+                    if (recent[i].SerialPort == client.SerialPort && recent[i].BaudRate == client.BaudRate && recent[i].SlaveAddress == client.SlaveAddress)
+                        recent.RemoveAt(i);
+                recent.Insert(0, client);
+            }
+            if (recent.Count > MAX_CONNECTION_HISTORY)
+                recent.RemoveRange(MAX_CONNECTION_HISTORY, recent.Count - MAX_CONNECTION_HISTORY);
+            using (var writer = XmlWriter.Create(FILENAME_RECENT_CONNECTIONS))
+                new XmlSerializer(typeof (ModbusClientCollection)).Serialize(writer, recent);
+            return found;
         }
     }
 }

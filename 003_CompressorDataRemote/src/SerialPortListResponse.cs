@@ -1,3 +1,6 @@
+using System.Linq;
+using System.Text;
+
 namespace CompressorData.Remote
 {
     /// <summary>
@@ -16,6 +19,26 @@ namespace CompressorData.Remote
         ///     The paramete r_ names_ offset
         /// </summary>
         public const int PARAMETER_NAMES_OFFSET = 7; // variant
+
+        /// <summary>
+        ///     Initializes a response listing <paramref name="availablePorts" />, separated by '\0'
+        /// </summary>
+        public SerialPortListResponse(string[] availablePorts)
+            : this(new GenericServerMessage(ServerFunction.SerialPortList, new[] {(byte) availablePorts.Length}
+                .Concat(Encoding.UTF32.GetBytes(string.Join("\0", availablePorts))).ToArray()).RawMessage)
+        {
+        }
+
+        /// <summary>
+        ///     Initializes a response from the bytes received
+        /// </summary>
+        public SerialPortListResponse(byte[] message)
+            : base(message)
+        {
+            PortCount = message[PARAMETER_COUNT_OFFSET];
+            AvailablePorts = Encoding.UTF32.GetString(message, PARAMETER_NAMES_OFFSET, message.Length - PARAMETER_NAMES_OFFSET)
+                .Split('\0').Take(PortCount).ToArray();
+        }
 
         /// <summary>
         ///     Gets or sets the number of port names in the string

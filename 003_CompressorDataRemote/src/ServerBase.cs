@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -148,6 +149,118 @@ namespace CompressorData.Remote
         /// <param name="threadInfo">Current thread association context</param>
         protected abstract void OnHandleModbusMessage(byte[] buffer, ref byte[] response,
             ServerConnectionContext threadInfo);
+
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        ///     Starts listening on <paramref name="address" /> at <paramref name="port" />; each client gets
+        ///     an association and a thread of its own
+        /// </summary>
+        public void Start(IPAddress address, int port)
+        {
+            OnStartingServer(address, port);
+            _isShuttingDown = false;
+            _connectionAssociations = new List<ServerConnectionContext>();
+            _server = new TcpListener(address, port);
+            _server.Start();
+            IsThreadRunning = true;
+            new Thread(Listen) {IsBackground = true}.Start();
+            OnServerStarted(address, port);
+        }
+
+        /// <summary>
+        ///     Stops listening and ends every association
+        /// </summary>
+        public void Stop()
+        {
+            OnStoppingServer();
+            _isShuttingDown = true;
+            _server.Stop();
+            ServerConnectionContext[] associations;
+            lock (_connectionAssociations)
+                associations = _connectionAssociations.ToArray();
+            foreach (var association in associations)
+                association.HandlerThread.Join();
+            OnServerStopped();
+        }
+
+        private void Listen()
+        {
+            try
+            {
+                while (true)
+                {
+                    var client = _server.AcceptTcpClient();
+                    ServerConnectionContext association = null;
+                    var thread = new Thread(() => Handle(client, association)) {IsBackground = true};
+                    association = OnNewAssociation(thread);
+                    lock (_connectionAssociations)
+                        _connectionAssociations.Add(association);
+                    OnAssociationAdded(association);
+                    thread.Start();
+                }
+            }
+            catch (Exception) when (_isShuttingDown)
+            {
+            }
+            IsThreadRunning = false;
+        }
+
+        /// <summary>
+        ///     Hands each message of <paramref name="client" /> to the callback its kind calls for and sends
+        ///     the response back, until the client or the server closes
+        /// </summary>
+        private void Handle(TcpClient client, ServerConnectionContext association)
+        {
+            using (client)
+            {
+                client.ReceiveTimeout = TIMEOUT_CLIENT_RECEIVE;
+                var stream = client.GetStream();
+                var buffer = new byte[ReceiveBufferSize];
+                try
+                {
+                    while (!_isShuttingDown)
+                    {
+                        if (!client.Client.Poll(TIMEOUT_THREAD_SLEEP * 1000, SelectMode.SelectRead))
+                            continue;
+                        var length = stream.Read(buffer, 0, buffer.Length);
+                        if (length == 0)
+                            break;
+                        var message = new byte[length];
+                        Array.Copy(buffer, message, length);
+                        byte[] response = null;
+                        lock (association.LockingContext)
+                            Dispatch(message, ref response, association);
+                        if (response != null)
+                            stream.Write(response, 0, response.Length);
+                    }
+                }
+                catch (IOException)
+                {
+                }
+            }
+            OnAssociationRemoving(association);
+            lock (_connectionAssociations)
+                _connectionAssociations.Remove(association);
+        }
+
+        /// <summary>
+        ///     A server message that acts on the serial line (open, close, detect) is a wet contact message,
+        ///     any other server message a dry one; what is not a server message is Modbus
+        /// </summary>
+        private void Dispatch(byte[] message, ref byte[] response, ServerConnectionContext association)
+        {
+            var serverMessage = new GenericServerMessage(message);
+            if (!serverMessage.IsServerMessage)
+                OnHandleModbusMessage(message, ref response, association);
+            else if (serverMessage.FunctionCode == ServerFunction.SerialPortOpen || serverMessage.FunctionCode == ServerFunction.SerialPortClose
+                     || serverMessage.FunctionCode == ServerFunction.CompressorDetect)
+                OnHandleWetServerMessage(message, ref response, association);
+            else
+                OnHandleDryServerMessage(message, ref response, association);
+        }
 
         #endregion
 

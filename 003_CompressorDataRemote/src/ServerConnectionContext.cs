@@ -9,6 +9,14 @@ namespace CompressorData.Remote
     /// </summary>
     public abstract class ServerConnectionContext
     {
+        /// <summary>
+        ///     Initializes a new association handled by <paramref name="handlerThread" />
+        /// </summary>
+        protected ServerConnectionContext(Thread handlerThread)
+        {
+            HandlerThread = handlerThread;
+        }
+
         #region Properties
 
         /// <summary>

@@ -7,6 +7,15 @@ namespace CompressorData.Remote
     public class UnknownServerMessage : GenericServerMessage
     {
         /// <summary>
+        ///     Initializes the error reply to a message of an unknown kind, carrying that message
+        /// </summary>
+        public UnknownServerMessage(byte[] originalMessage)
+            : base(ServerFunction.Error, originalMessage)
+        {
+            OriginalMessage = originalMessage;
+        }
+
+        /// <summary>
         ///     Gets or sets the original unmodified message.
         /// </summary>
         /// <value>The original message.</value>

@@ -1,10 +1,8 @@
 using System.ComponentModel;
 using System.IO.Ports;
 using System.Windows.Forms;
-using CompressorData.Model.PDF_Definitions;
 using Communication.Modbus;
 using Communication.Modbus.Translators;
-using Logging;
 
 namespace CompressorData.Remote.UserControls
 {
