@@ -14,7 +14,7 @@ namespace CompressorData.Model.UnitConversion.Types
                 {
                     // Mode values are list positions, so "Off,On" maps Off to 0 and On to 1, and
                     // entries need no number prefix.
-                    results.Add(new ModeStringValue((ushort)i, modestrings[i]));
+                    results.Add(new ModeStringValue((ushort)i, new UnitConversion.ModeStringValue { TextKey = modestrings[i] }.Text));
                 }
                 return results;
             }

@@ -26,7 +26,8 @@ namespace CompressorData.Model.UnitConversion.Types
         {
             get
             {
-                return Modes.Split(',');
+                // A Lang mode list such as @"\Off/|\On/" is split on its MODE_SEPARATOR.
+                return Modes.Split(',', Lang.en.Constants.MODE_SEPARATOR);
             }
         }
         public virtual List<ModeStringValue> ModeStringValues

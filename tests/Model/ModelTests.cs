@@ -1,0 +1,85 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using CompressorData.Model;
+using CompressorData.Model.UnitConversion;
+using CompressorData.Model.UnitConversion.Types;
+using CompressorData.Model.Xml;
+using Xunit;
+
+namespace Tests.Model
+{
+    /// <summary>
+    /// A model from definitions XML given in the test.
+    /// </summary>
+    public sealed class DefinitionsModel : CompressorModelBase
+    {
+        public DefinitionsModel(string registers, string variables)
+        {
+            Load(new MemoryStream(Encoding.UTF8.GetBytes("<Model><Registers>" + registers + "</Registers><Sections><Section SectionName=\"S\">" + variables + "</Section></Sections></Model>")));
+        }
+    }
+
+    [Collection("Formatting")]
+    public class ModelTests
+    {
+        [Fact]
+        public void ShippedModelShowsEveryVariableAndReportsOnlyUserEdits()
+        {
+            var model = new CompressorModel();
+            var updates = new List<Register>();
+            model.UserRegisterUpdate += updates.Add;
+            var changed = new List<string>();
+            model.Registers.ForEach(register => register.PropertyChanged += (s, e) => changed.Add(e.PropertyName));
+            var seed = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/CompressorStandIn/model-registers.txt");
+            foreach (var fields in File.ReadAllLines(seed).Select(l => l.Split('#')[0].Split((char[])null, System.StringSplitOptions.RemoveEmptyEntries)).Where(f => f.Length == 2))
+                model.Registers.Single(r => r.Address == int.Parse(fields[0]) + 40000).Value = ushort.Parse(fields[1]);
+            Assert.Equal(model.Registers.Count, changed.Count);
+            Assert.Empty(updates);
+            Assert.All(model.Variables, variable => Assert.False(string.IsNullOrEmpty(variable.ToString()), variable.Name));
+
+            var slaveId = model.Variables.Single(v => v.Name == "Modbus Slave ID");
+            slaveId.Parse("7");
+            Assert.Equal(7, model.Registers.Single(r => r.Address == model.ModbusSlaveIdAddress).Value);
+            Assert.Equal(new[] { model.ModbusSlaveIdAddress }, updates.Select(r => r.Address));
+        }
+
+        [Fact]
+        public void DefinitionsLoadRegistersTargetsModeStringsAndSkipUndefinedRegisters()
+        {
+            var model = new DefinitionsModel("<Register Address=\"43000\" /><Register Address=\"47900\" WriteRestrictionLevel=\"None\" />",
+                "<Variable VariableName=\"Shaft\" TypeName=\"BitwiseMode\" Mask=\"65535\" Scale=\"1\"><RegisterReferences><RegisterReference Address=\"43000\" MemberName=\"Source\" /></RegisterReferences><Parameters>Modes=Lang.en.Constants.ModeStrings.STATES_SHAFT</Parameters></Variable>" +
+                "<Variable VariableName=\"Undefined\" TypeName=\"Index\" Scale=\"1\"><RegisterReferences><RegisterReference Address=\"41000\" MemberName=\"Source\" /></RegisterReferences></Variable>");
+            var shaft = (BitwiseMode)model.Variables.Single();
+            Assert.Equal(global::Lang.en.Constants.ModeStrings.STATES_SHAFT, shaft.Modes);
+            model.Registers[0].Value = 1;
+            Assert.Equal("Levitated", shaft.ToString());
+            Assert.Same(model.Registers[0], shaft.Source);
+            Assert.Same(shaft, model.Registers[0].Targets.Single());
+            Assert.Equal(RestrictionLevel.Denied, model.Registers[0].WriteRestrictionLevel);
+            Assert.Equal(RestrictionLevel.None, model.Registers[1].WriteRestrictionLevel);
+        }
+
+        [Fact]
+        public void RestrictionChecksAnyLevelButNone()
+        {
+            var register = new Register();
+            Assert.False(register.RestrictionChecks(RestrictionLevel.None));
+            Assert.True(register.RestrictionChecks(RestrictionLevel.PresetNA));
+        }
+
+        [Fact]
+        public void ConfigurationRoundTripKeepsRawWords()
+        {
+            var file = Path.GetTempFileName();
+            var configuration = new CompressorConfiguration { Note = "n", Parameter = new[] { new Parameter { Name = "Modbus Slave ID", TypeName = "CompressorUShort", RawValue = new ushort[] { 0x12, 0xABCD } } } };
+            configuration.Save(file);
+            var loaded = CompressorConfiguration.Load(file);
+            File.Delete(file);
+            Assert.Equal("0012;ABCD", loaded.Parameter[0].Value);
+            Assert.Equal(new ushort[] { 0x12, 0xABCD }, loaded.Parameter[0].RawValue);
+            Assert.NotNull(loaded.DateCreated);
+        }
+    }
+}
