@@ -71,11 +71,11 @@ namespace CompressorData.Model.UnitConversion
         }
 
         /// <summary>
-        /// The names of a Lang mode list such as @"\None/|\Basic/".
+        /// The texts of a Lang mode list such as @"\None/|\Basic/" in the current language.
         /// </summary>
         protected static string[] ModeNames(string modes)
         {
-            return modes.Split(Lang.en.Constants.MODE_SEPARATOR).Select(m => m.Trim('\\', '/')).ToArray();
+            return modes.Split(Lang.en.Constants.MODE_SEPARATOR).Select(m => new ModeStringValue { TextKey = m }.Text).ToArray();
         }
 
         protected RestrictionLevel Strictest(Func<Register, RestrictionLevel> level)

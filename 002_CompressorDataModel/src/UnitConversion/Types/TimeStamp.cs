@@ -86,7 +86,7 @@ namespace CompressorData.Model.UnitConversion.Types
 
     public override string ToString()
     {
-        return Value != null ? ((DateTime)Value).ToString(FORMAT_TIMESTAMP) : CompressorDataFormatting.Resources?.GetString("EventDataTimestamp_Invalid");
+        return Value != null ? ((DateTime)Value).ToString(FORMAT_TIMESTAMP) : new UnitConversion.ModeStringValue { TextKey = "EventDataTimestamp_Invalid" }.Text;
     }
 
     private const string FORMAT_TIMESTAMP = "yyyy-MM-dd HH:mm:ss";
