@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
-using System.Resources;
 using System.Windows.Forms;
+using CompressorData.Model.UnitConversion;
 
 namespace CompressorService
 {
@@ -13,9 +13,9 @@ namespace CompressorService
         [STAThread]
         public static void Main()
         {
-            var chinese = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName == "zh";
+            CompressorDataFormatting.Language = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName == "zh" ? "zh" : "en";
             Application.EnableVisualStyles();
-            Application.Run(new MainForm(chinese ? Lang.zh._default.ResourceManager : Lang.en._default.ResourceManager));
+            Application.Run(new MainForm());
         }
     }
 }

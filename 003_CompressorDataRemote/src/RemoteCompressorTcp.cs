@@ -214,7 +214,19 @@ namespace CompressorData.Remote
         public override ModbusClientCollection Detect(ushort queryAddress, int[] baudRates, byte[] slaveAddresses)
         {
             if (IsModbusOnly)
-                return DetectSlaves(queryAddress, slaveAddresses, new ModbusClient {SerialPort = HostName, BaudRate = HostPort});
+                lock (ExchangeLock)
+                {
+                    // a slave that is not there is given the search's short time, as on a serial line
+                    Connection.ReadTimeout = ModbusSerialConnection.TIMEOUT_SEARCH;
+                    try
+                    {
+                        return DetectSlaves(queryAddress, slaveAddresses, new ModbusClient {SerialPort = HostName, BaudRate = HostPort});
+                    }
+                    finally
+                    {
+                        Connection.ReadTimeout = ModbusTcpConnection.TIMEOUT_READ;
+                    }
+                }
             var reply = ServerExchange(new DetectCompressorRequest(queryAddress, baudRates, slaveAddresses),
                 ModbusTcpConnection.TIMEOUT_READ + (baudRates.Length + 1) * slaveAddresses.Length * ModbusSerialConnection.TIMEOUT_SEARCH);
             return reply == null ? new ModbusClientCollection() : new CompressorListResponse(reply).Compressors;

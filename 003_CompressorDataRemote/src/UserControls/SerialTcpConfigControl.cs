@@ -36,12 +36,35 @@ namespace CompressorData.Remote.UserControls
         ///     Gets or sets the TCP port.
         /// </summary>
         /// <value>The TCP port.</value>
-        public ushort TcpPort { get; set; }
+        public ushort TcpPort { get => (ushort) portUpdown.Value; set => portUpdown.Value = value; }
 
         /// <summary>
         ///     Gets or sets the IP address.
         /// </summary>
         /// <value>The IP address.</value>
-        public string IPAddress { get; set; }
+        public string IPAddress { get => ipAddressTextbox.Text; set => ipAddressTextbox.Text = value; }
+
+        public SerialTcpConfigControl()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        ///     Lays out the host panel for a remote server that shares its serial ports, above the serial panel
+        /// </summary>
+        private void InitializeComponent()
+        {
+            tcpConfigPanel = new Panel();
+            label1_TcpConfigControl = new Label();
+            label2_TcpConfigControl = new Label();
+            ipAddressTextbox = new TextBox();
+            portUpdown = new NumericUpDown();
+            connectButton_SerialTcpConfigControl = new Button();
+            button1 = new Button();
+            InitializeTcpPanel(tcpConfigPanel, label1_TcpConfigControl, label2_TcpConfigControl, ipAddressTextbox,
+                portUpdown, connectButton_SerialTcpConfigControl, button1);
+            connectButton_SerialTcpConfigControl.Click += (sender, e) => ConnectTcp(IPAddress, TcpPort, false);
+            button1.Click += (sender, e) => DisconnectTcp();
+        }
     }
 }

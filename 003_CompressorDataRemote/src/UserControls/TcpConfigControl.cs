@@ -29,12 +29,37 @@ namespace CompressorData.Remote.UserControls
         ///     Gets or sets the TCP port.
         /// </summary>
         /// <value>The TCP port.</value>
-        public ushort TcpPort { get; set; }
+        public ushort TcpPort { get => (ushort) portUpdown.Value; set => portUpdown.Value = value; }
 
         /// <summary>
         ///     Gets or sets the IP address.
         /// </summary>
         /// <value>The IP address.</value>
-        public string IPAddress { get; set; }
+        public string IPAddress { get => ipAddressTextbox.Text; set => ipAddressTextbox.Text = value; }
+
+        public TcpConfigControl()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        ///     Lays out the host panel for a plain Modbus TCP server above the slave address and search
+        /// </summary>
+        private void InitializeComponent()
+        {
+            tcpConfigPanel = new System.Windows.Forms.Panel();
+            label1_TcpConfigControl = new System.Windows.Forms.Label();
+            label2_TcpConfigControl = new System.Windows.Forms.Label();
+            ipAddressTextbox = new System.Windows.Forms.TextBox();
+            portUpdown = new System.Windows.Forms.NumericUpDown();
+            button1 = new System.Windows.Forms.Button();
+            button2 = new System.Windows.Forms.Button();
+            InitializeTcpPanel(tcpConfigPanel, label1_TcpConfigControl, label2_TcpConfigControl, ipAddressTextbox,
+                portUpdown, button1, button2);
+            button1.Click += (sender, e) => ConnectTcp(IPAddress, TcpPort, true);
+            button2.Click += (sender, e) => DisconnectTcp();
+            // a Modbus TCP server has no serial ports: the slave address and the search stay
+            serialConfigPanel.Visible = false;
+        }
     }
 }
