@@ -96,6 +96,11 @@ namespace CompressorData.Model
         {
             return level != RestrictionLevel.None;
         }
+
+        public override string ToString()
+        {
+            return string.Format(FORMAT_TOSTRING, Address, Value);
+        }
     }
 
     public abstract partial class CompressorModelBase : INotifyPropertyChanged, IDisposable

@@ -59,6 +59,11 @@ namespace CompressorData.Model
         public OEMDisplayLevel OEMDisplay { get; set; }
 
         #endregion
+
+        public override string ToString()
+        {
+            return string.Format(FORMAT_DEFINITION, Address, ReadRestrictionLevel, WriteRestrictionLevel, RegisterType);
+        }
     }
 
     [XmlRoot("Registers")]

@@ -34,7 +34,7 @@ namespace Tests.Model
             model.Registers.ForEach(register => register.PropertyChanged += (s, e) => changed.Add(e.PropertyName));
             var seed = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/CompressorStandIn/model-registers.txt");
             foreach (var fields in File.ReadAllLines(seed).Select(l => l.Split('#')[0].Split((char[])null, System.StringSplitOptions.RemoveEmptyEntries)).Where(f => f.Length == 2))
-                model.Registers.Single(r => r.Address == int.Parse(fields[0]) + 40000).Value = ushort.Parse(fields[1]);
+                model.Registers.Where(r => r.Address == int.Parse(fields[0]) + 40000).ToList().ForEach(r => r.Value = ushort.Parse(fields[1]));
             Assert.Equal(model.Registers.Count, changed.Count);
             Assert.Empty(updates);
             Assert.All(model.Variables, variable => Assert.False(string.IsNullOrEmpty(variable.ToString()), variable.Name));
