@@ -119,10 +119,8 @@ namespace CompressorData.Model
         public RegisterReferenceList RegisterReferences { get; set; }
 
         /// <summary>
-        /// Kept out of the XML; the XML stores the same data as the single string ParameterString.
-        /// </summary>
-        /// <summary>
-        /// ParameterString reads "Name=Value;Name=Value".
+        /// Kept out of the XML; the XML stores the same data as the single string ParameterString,
+        /// "Name=Value;Name=Value".
         /// </summary>
         [XmlIgnore]
         public List<Parameter> Parameters
