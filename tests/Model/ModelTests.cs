@@ -21,6 +21,14 @@ namespace Tests.Model
         }
     }
 
+    /// <summary>
+    /// Tests that switch the static language or unit system run alone.
+    /// </summary>
+    [CollectionDefinition("Formatting", DisableParallelization = true)]
+    public class FormattingCollection
+    {
+    }
+
     [Collection("Formatting")]
     public class ModelTests
     {
