@@ -1,5 +1,5 @@
 // Tests of 003's remote connections against the stand-in compressor (tests/Modbus/StandInFixture.cs)
-// holding every register of the model (each register's value is its wire address), and the stand-in
+// seeded with the model's registers (stubs/CompressorStandIn/model-registers.txt), and the stand-in
 // remote server (stubs/RemoteServer) sharing the program's end of the pty pair.
 namespace Tests.Remote
 {
@@ -20,10 +20,9 @@ namespace Tests.Remote
 
   public class RemoteFixture : StandInFixture, IDisposable
   {
-    private static readonly string registersFile = Path.GetTempFileName();
     private readonly Process server;
 
-    public RemoteFixture() : base(WriteRegisters())
+    public RemoteFixture() : base(Path.Combine(Root, "stubs/CompressorStandIn/model-registers.txt"))
     {
       ServerPort = FreeTcpPort();
       server = PtyPair.Start("mono", $"\"{Path.Combine(Root, "stubs/RemoteServer/bin/Debug/net48/RemoteServer.exe")}\" --tcp {ServerPort} --serial \"{SerialPort}\"");
@@ -41,17 +40,10 @@ namespace Tests.Remote
 
     public int ServerPort { get; }
 
-    private static string WriteRegisters()
-    {
-      File.WriteAllLines(registersFile, Enumerable.Range(1100, 8100).Select(address => $"{address} {address}"));
-      return registersFile;
-    }
-
     public new void Dispose()
     {
       PtyPair.Stop(server);
       base.Dispose();
-      File.Delete(registersFile);
     }
   }
 
@@ -94,7 +86,7 @@ namespace Tests.Remote
         Assert.Equal($"{standIn.SerialPort} 19200 1", $"{found.SerialPort} {found.BaudRate} {found.SlaveAddress}");
         ModbusClient recent = remote.GetRecentConnections()[0];
         Assert.Equal($"{standIn.SerialPort} 19200 1", $"{recent.SerialPort} {recent.BaudRate} {recent.SlaveAddress}");
-        Assert.Equal(1105, Poll(remote).Registers.Single(r => r.Address == 41105).Value);
+        Assert.Equal(1, Poll(remote).Registers.Single(r => r.Address == 41105).Value);
       }
       finally
       {
@@ -112,7 +104,7 @@ namespace Tests.Remote
       {
         remote.SlaveAddress = StandInFixture.Slave;
         Assert.Equal(ConnectionType.TCP, remote.ConnectionType);
-        Assert.Equal(7900, Poll(remote).Registers.Single(r => r.Address == 47900).Value);
+        Assert.Equal(3, Poll(remote).Registers.Single(r => r.Address == 47900).Value);
         Assert.True(remote.HasValidCompressorConnection);
       }
       finally
@@ -135,7 +127,7 @@ namespace Tests.Remote
         remote.SlaveAddress = StandInFixture.Slave;
         ModbusClient found = Assert.Single(remote.Detect(41108, new[] { 38400 }, new byte[] { StandInFixture.Slave }).Cast<ModbusClient>());
         Assert.Contains(remote.GetRecentConnections(), c => c.SerialPort == standIn.SerialPort && c.BaudRate == 38400 && c.SlaveAddress == found.SlaveAddress);
-        Assert.Equal(1724, Poll(remote).Registers.Single(r => r.Address == 41724).Value);
+        Assert.Equal(1, Poll(remote).Registers.Single(r => r.Address == 41724).Value);
         remote.ClosePort();
         Assert.False(remote.HasValidCompressorConnection);
       }
@@ -158,7 +150,7 @@ namespace Tests.Remote
         var variable = model.Variables.Single(v => v.Name == "Access Code Input");
         remote.InhibitWrite = true;
         variable.Parse("123");
-        Assert.Equal(1108, device());
+        Assert.Equal(0, device());
         remote.InhibitWrite = false;
         variable.Parse("321");
         Assert.Equal(321, device());
