@@ -73,9 +73,10 @@ namespace CompressorData.Remote.UserControls
         /// <summary>
         ///     The texts richTextBox1 shows, at most MESSAGES_SHOWN characters
         /// </summary>
-        private const int MESSAGES_SHOWN = 4000;
+        private const int MESSAGES_SHOWN = 2000;
         private readonly StringBuilder _messages = new StringBuilder();
-        private bool _messagesPending;
+        private bool _messagesChanged;
+        private System.Windows.Forms.Timer messagesTimer;
 
         #endregion
         #region Properties
@@ -135,6 +136,8 @@ namespace CompressorData.Remote.UserControls
             button1 = new Button();
             foundCompressorsListbox = new ListBox();
             richTextBox1 = new RichTextBox();
+            components = new Container();
+            messagesTimer = new System.Windows.Forms.Timer(components);
             serialConfigPanel.SuspendLayout();
             slaveIdPanel.SuspendLayout();
             SuspendLayout();
@@ -276,6 +279,12 @@ namespace CompressorData.Remote.UserControls
             richTextBox1.Dock = DockStyle.Fill;
             richTextBox1.ReadOnly = true;
             // 
+            // messagesTimer
+            // 
+            messagesTimer.Interval = 250;
+            messagesTimer.Tick += ShowMessages;
+            messagesTimer.Enabled = true;
+            // 
             // SerialConfigControl
             // 
             Controls.Add(richTextBox1);
@@ -335,7 +344,7 @@ namespace CompressorData.Remote.UserControls
 
         /// <summary>
         ///     Shows a text in the message box of the control, from any thread; the box shows
-        ///     the last texts, and texts that come faster than the box redraws are shown together
+        ///     the last texts, redrawn by messagesTimer (a redraw is slow, messages come fast)
         /// </summary>
         protected void ShowMessage(object text)
         {
@@ -344,25 +353,32 @@ namespace CompressorData.Remote.UserControls
                 _messages.AppendLine(text.ToString());
                 if (_messages.Length > MESSAGES_SHOWN)
                     _messages.Remove(0, _messages.Length - MESSAGES_SHOWN/2);
-                if (_messagesPending)
-                    return;
-                _messagesPending = true;
+                _messagesChanged = true;
             }
-            if (InvokeRequired)
-                BeginInvoke(new ModbusEventDelegate(ShowMessages), (object) null);
-            else
-                ShowMessages(null);
+            if (!InvokeRequired)
+                ShowMessages(null, null);
         }
 
-        private void ShowMessages(object p)
+        private void ShowMessages(object sender, EventArgs e)
         {
+            string text;
             lock (_messages)
             {
-                richTextBox1.Text = _messages.ToString();
-                _messagesPending = false;
+                if (!_messagesChanged)
+                    return;
+                text = _messages.ToString();
+                _messagesChanged = false;
             }
+            richTextBox1.Text = text;
             richTextBox1.SelectionStart = richTextBox1.TextLength;
             richTextBox1.ScrollToCaret();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                components?.Dispose();
+            base.Dispose(disposing);
         }
 
         /// <summary>
