@@ -451,6 +451,11 @@ namespace CompressorData.Remote.UserControls
         private void searchForCompressorButton_Click(object sender, EventArgs e)
         {
             foundCompressorsListbox.Items.Clear();
+            if (!CompressorConnection.HasValidConnection)
+            {
+                ShowState(RemoteConnectionState.ErrorNoConnection);
+                return;
+            }
             var baudRates = new[] {(int) baudRateCombobox.SelectedItem};
             new Thread(() => Search(baudRates)) {IsBackground = true}.Start();
         }
@@ -491,8 +496,7 @@ namespace CompressorData.Remote.UserControls
             _client = foundCompressorsListbox.SelectedItem as ModbusClient;
             if (_client == null)
                 return;
-            if (!string.IsNullOrEmpty(_client.SerialPort))
-                portsComboBox.Text = _client.SerialPort;
+            portsComboBox.Text = _client.SerialPort;
             baudRateCombobox.SelectedItem = _client.BaudRate;
             parityComboBox.SelectedItem = _client.Parity;
             stopBitsComboBox.SelectedItem = _client.StopBits;
