@@ -96,9 +96,19 @@ namespace Communication.Modbus
       }
     }
 
+    /// <summary>
+    /// A socket the peer has shut down takes no more requests: that is no connection.
+    /// </summary>
     public override void Write(byte[] buffer)
     {
-      client.GetStream().Write(buffer, 0, buffer.Length);
+      try
+      {
+        client.GetStream().Write(buffer, 0, buffer.Length);
+      }
+      catch (IOException)
+      {
+        throw new NoConnectionException();
+      }
     }
 
     public override void Send(byte[] buffer)

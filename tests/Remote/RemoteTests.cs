@@ -8,6 +8,8 @@ namespace Tests.Remote
   using System.IO;
   using System.IO.Ports;
   using System.Linq;
+  using System.Net;
+  using System.Net.Sockets;
   using System.Threading;
 
   using Communication.Modbus;
@@ -223,6 +225,21 @@ namespace Tests.Remote
         $"{RemoteConnectionState.ErrorResponse} {ModbusCommunicationException.ErrorResponse} {ModbusExceptionCode.IllegalDataAddress}",
         $"{e.ConnectionState} {e.CommunicationException} {e.ModbusException}"));
       Assert.False(remote.HasValidConnection);
+    }
+
+    [Fact]
+    public void ALostServerIsCountedUntilTheConnectionCloses()
+    {
+      var listener = new TcpListener(IPAddress.Loopback, 0);
+      listener.Start();
+      var remote = new RemoteCompressorTcp();
+      var closed = new ManualResetEventSlim();
+      remote.Disconnected += e => closed.Set();
+      remote.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, true);
+      listener.AcceptTcpClient().Close();
+      listener.Stop();
+      remote.CompressorModel = new CompressorModel();
+      Assert.True(closed.Wait(5000));
     }
   }
 }
