@@ -39,11 +39,13 @@ namespace CompressorData.Remote
         /// <summary>
         ///     Initializes a request to detect the compressors that answer a read of
         ///     <paramref name="queryAddress" /> at these baud rates and slave addresses; each baud rate goes
-        ///     as two bytes, divided by <see cref="ModbusClient.SCALINGFACTOR_BAUDRATE" />
+        ///     as two bytes at <see cref="BaudRatesOffset" />, divided by
+        ///     <see cref="ModbusClient.SCALINGFACTOR_BAUDRATE" />; the criteria bytes before them stay 0
         /// </summary>
         public DetectCompressorRequest(ushort queryAddress, int[] baudRates, byte[] slaveAddresses)
             : this(new GenericServerMessage(ServerFunction.CompressorDetect, Word(queryAddress)
                 .Concat(new[] {(byte) baudRates.Length, (byte) slaveAddresses.Length})
+                .Concat(new byte[baudRates.Length * 2])
                 .Concat(baudRates.SelectMany(rate => Word(rate / ModbusClient.SCALINGFACTOR_BAUDRATE)))
                 .Concat(slaveAddresses).ToArray()).RawMessage)
         {
@@ -79,7 +81,7 @@ namespace CompressorData.Remote
         ///     Gets the baud rates offset.
         /// </summary>
         /// <value>The baud rates offset.</value>
-        public byte BaudRatesOffset => CRITERIA_OFFSET;
+        public byte BaudRatesOffset => (byte) (CRITERIA_OFFSET + BaudRateCount*2);
 
         /// <summary>
         ///     Gets or sets the baud rates to enumerate
