@@ -1,6 +1,7 @@
 namespace Communication.Modbus
 {
   using System;
+  using System.IO;
   using System.IO.Ports;
 
   using ModbusException;
@@ -67,9 +68,19 @@ namespace Communication.Modbus
       }
     }
 
+    /// <summary>
+    /// A port that has gone away takes no more requests: that is no connection.
+    /// </summary>
     public override void Write(byte[] buffer)
     {
-      thePort.Write(buffer, 0, buffer.Length);
+      try
+      {
+        thePort.Write(buffer, 0, buffer.Length);
+      }
+      catch (IOException)
+      {
+        throw new NoConnectionException();
+      }
     }
 
     /// <summary>

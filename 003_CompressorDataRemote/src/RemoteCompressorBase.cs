@@ -367,11 +367,7 @@ namespace CompressorData.Remote
         {
             // The setter is protected, so only subclasses decide the level that is exposed.
             get { return _accessLevel; }
-            protected set
-            {
-                _accessLevel = value;
-                OnPropertyChanged(PROPERTYNAME_ACCESSLEVEL);
-            }
+            protected set { _accessLevel = value; }
         }
 
         /// <summary>
@@ -394,7 +390,7 @@ namespace CompressorData.Remote
         /// <value>The model used in the remote connection.</value>
         public CompressorModelBase CompressorModel
         {
-            // Plain storage; setting the model does not raise PropertyChanged.
+            // Setting the model does not raise PropertyChanged.
             // Its registers become the watches the poll reads; a user's edit of one is written.
             get { return _modelBase; }
             set

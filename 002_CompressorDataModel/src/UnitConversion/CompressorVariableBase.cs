@@ -75,7 +75,7 @@ namespace CompressorData.Model.UnitConversion
         /// </summary>
         protected static string[] ModeNames(string modes)
         {
-            return modes.Split(Lang.en.Constants.MODE_SEPARATOR).Select(m => new ModeStringValue { TextKey = m }.Text).ToArray();
+            return Lang.en.Constants.ModeStrings.GetStrings(modes).Select(m => new ModeStringValue { TextKey = m }.Text).ToArray();
         }
 
         protected RestrictionLevel Strictest(Func<Register, RestrictionLevel> level)

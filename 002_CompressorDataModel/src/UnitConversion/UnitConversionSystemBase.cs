@@ -28,12 +28,6 @@ namespace CompressorData.Model.UnitConversion
         public delegate object ValueDelegate(Converter converter, List<ParameterProperty> parameterProperties,
             params ushort[] registerValues);
 
-        /// <summary>
-        /// Turns a typed value back into the raw register words, the reverse of ValueDelegate.
-        /// </summary>
-        public delegate ushort[] RawDelegate(Converter converter, object value,
-            List<ParameterProperty> parameterProperties, params ushort[] registerValues);
-
         #endregion
 
         #region Auxiliary Types

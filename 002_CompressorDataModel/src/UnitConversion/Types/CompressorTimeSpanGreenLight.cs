@@ -15,7 +15,7 @@ namespace CompressorData.Model.UnitConversion.Types
         public ushort Mask { get; set; }
 
         [GeneratedProperty(GeneratedProperty.VariablePropertyType.Scale)]
-        public float Scale { get; set; } = 1;
+        public float Scale { get; set; }
 
         /// <summary>
         /// Two 16-bit halves make the hours count: high 1 and low 0 give 65536 hours.
