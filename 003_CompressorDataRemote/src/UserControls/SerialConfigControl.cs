@@ -329,6 +329,7 @@ namespace CompressorData.Remote.UserControls
             disconnect.Text = resources.GetString("disconnectButton_" + GetType().Name);
             Controls.Add(panel);
             CompressorConnection = new RemoteCompressorTcp();
+            portsComboBox.Items.Clear();
         }
 
         /// <summary>
