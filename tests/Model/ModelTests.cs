@@ -5,7 +5,6 @@ using System.Text;
 using CompressorData.Model;
 using CompressorData.Model.UnitConversion;
 using CompressorData.Model.UnitConversion.Types;
-using CompressorData.Model.Xml;
 using Xunit;
 
 namespace Tests.Model
@@ -75,19 +74,6 @@ namespace Tests.Model
             var register = new Register();
             Assert.False(register.RestrictionChecks(RestrictionLevel.None));
             Assert.True(register.RestrictionChecks(RestrictionLevel.PresetNA));
-        }
-
-        [Fact]
-        public void ConfigurationRoundTripKeepsRawWords()
-        {
-            var file = Path.GetTempFileName();
-            var configuration = new CompressorConfiguration { Note = "n", Parameter = new[] { new Parameter { Name = "Modbus Slave ID", TypeName = "CompressorUShort", RawValue = new ushort[] { 0x12, 0xABCD } } } };
-            configuration.Save(file);
-            var loaded = CompressorConfiguration.Load(file);
-            File.Delete(file);
-            Assert.Equal("0012;ABCD", loaded.Parameter[0].Value);
-            Assert.Equal(new ushort[] { 0x12, 0xABCD }, loaded.Parameter[0].RawValue);
-            Assert.NotNull(loaded.DateCreated);
         }
     }
 }

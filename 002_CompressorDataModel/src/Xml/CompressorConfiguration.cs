@@ -1,7 +1,3 @@
-using System;
-using System.IO;
-using System.Linq;
-using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 
 namespace CompressorData.Model.Xml
@@ -30,23 +26,6 @@ namespace CompressorData.Model.Xml
         private string dateModifiedField;
 
         public const string FORMAT_TIMESTAMP = "yyyyMMddHHmm";
-
-        /// <summary>
-        /// Writes the configuration as XML, stamping DateModified (and DateCreated when unset).
-        /// </summary>
-        public void Save(string fileName)
-        {
-            this.dateModifiedField = DateTime.Now.ToString(FORMAT_TIMESTAMP);
-            this.dateCreatedField = this.dateCreatedField ?? this.dateModifiedField;
-            using (var stream = File.Create(fileName))
-                new XmlSerializer(typeof(CompressorConfiguration)).Serialize(stream, this);
-        }
-
-        public static CompressorConfiguration Load(string fileName)
-        {
-            using (var stream = File.OpenRead(fileName))
-                return (CompressorConfiguration)new XmlSerializer(typeof(CompressorConfiguration)).Deserialize(stream);
-        }
 
         [System.Xml.Serialization.XmlElementAttribute("Parameter", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public Parameter[] Parameter {
@@ -143,21 +122,6 @@ namespace CompressorData.Model.Xml
         private string valueField;
 
         public const string EXPRESSION_RAWVALUE = @"((?<Word>[A-Fa-f\d]{4});?)*";
-
-        /// <summary>
-        /// Value as raw register words, four hex digits each and ';' between: 0x0012 and 0xABCD are
-        /// "0012;ABCD".
-        /// </summary>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public ushort[] RawValue {
-            get {
-                return Regex.Match(this.valueField ?? string.Empty, "^" + EXPRESSION_RAWVALUE + "$").Groups["Word"].Captures
-                    .Cast<Capture>().Select(word => Convert.ToUInt16(word.Value, 16)).ToArray();
-            }
-            set {
-                this.valueField = string.Join(";", value.Select(word => word.ToString("X4")));
-            }
-        }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Name {
