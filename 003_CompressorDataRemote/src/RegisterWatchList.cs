@@ -49,13 +49,6 @@ namespace CompressorData.Remote
             var overlapping = new List<RegisterWatch>();
             int start = -1, end = 0;
             var joined = false;
-            void AddWatch()
-            {
-                var watch = new RegisterWatch((ushort) start, (ushort) end, joined ? KEY_OVERLAP : start.ToString());
-                Add(watch);
-                if (joined)
-                    overlapping.Add(watch);
-            }
             foreach (var address in addresses.Distinct().OrderBy(a => a))
             {
                 if (start >= 0 && address - end < RANGE_OVERLAP_TOLERANCE && address - start < RegisterWatch.COUNT_MAX)
@@ -65,14 +58,27 @@ namespace CompressorData.Remote
                     continue;
                 }
                 if (start >= 0)
-                    AddWatch();
+                    AddWatch(start, end, joined, overlapping);
                 start = address;
                 end = address + 1;
                 joined = false;
             }
             if (start >= 0)
-                AddWatch();
+                AddWatch(start, end, joined, overlapping);
             _overlappingRegisters = overlapping.ToArray();
+        }
+
+        /// <summary>
+        ///     Adds the range from <paramref name="start" /> to <paramref name="end" />; a
+        ///     <paramref name="joined" /> range is keyed <see cref="KEY_OVERLAP" /> and also goes to
+        ///     <paramref name="overlapping" />
+        /// </summary>
+        private void AddWatch(int start, int end, bool joined, List<RegisterWatch> overlapping)
+        {
+            var watch = new RegisterWatch((ushort) start, (ushort) end, joined ? KEY_OVERLAP : start.ToString());
+            Add(watch);
+            if (joined)
+                overlapping.Add(watch);
         }
 
         /// <summary>

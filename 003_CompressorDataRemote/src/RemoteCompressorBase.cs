@@ -562,14 +562,25 @@ namespace CompressorData.Remote
         /// <returns><paramref name="state" /></returns>
         protected RemoteConnectionState OnCommunicationEvent(RemoteConnectionState state)
         {
-            var handler = state switch
+            CommunicationEvent handler;
+            switch (state)
             {
-                RemoteConnectionState.Connecting => Connecting,
-                RemoteConnectionState.Connected => Connected,
-                RemoteConnectionState.Disconnecting => Disconnecting,
-                RemoteConnectionState.Disconnected => Disconnected,
-                _ => CommunicationError
-            };
+                case RemoteConnectionState.Connecting:
+                    handler = Connecting;
+                    break;
+                case RemoteConnectionState.Connected:
+                    handler = Connected;
+                    break;
+                case RemoteConnectionState.Disconnecting:
+                    handler = Disconnecting;
+                    break;
+                case RemoteConnectionState.Disconnected:
+                    handler = Disconnected;
+                    break;
+                default:
+                    handler = CommunicationError;
+                    break;
+            }
             handler?.Invoke(new CommunicationEventArgs(state, _client));
             return state;
         }
@@ -679,16 +690,23 @@ namespace CompressorData.Remote
         /// </summary>
         public static RemoteConnectionState ToConnectionState(ModbusCommunicationException exception)
         {
-            return exception switch
+            switch (exception)
             {
-                ModbusCommunicationException.ErrorResponse => RemoteConnectionState.ErrorResponse,
-                ModbusCommunicationException.CRCMismatch => RemoteConnectionState.ErrorCRCMismatch,
-                ModbusCommunicationException.Timeout => RemoteConnectionState.ErrorTimeout,
-                ModbusCommunicationException.InvalidResponse => RemoteConnectionState.ErrorInvalidResponse,
-                ModbusCommunicationException.InvalidRequest => RemoteConnectionState.ErrorInvalidRequest,
-                ModbusCommunicationException.NoConnection => RemoteConnectionState.ErrorNoConnection,
-                _ => RemoteConnectionState.ErrorModbusGeneric
-            };
+                case ModbusCommunicationException.ErrorResponse:
+                    return RemoteConnectionState.ErrorResponse;
+                case ModbusCommunicationException.CRCMismatch:
+                    return RemoteConnectionState.ErrorCRCMismatch;
+                case ModbusCommunicationException.Timeout:
+                    return RemoteConnectionState.ErrorTimeout;
+                case ModbusCommunicationException.InvalidResponse:
+                    return RemoteConnectionState.ErrorInvalidResponse;
+                case ModbusCommunicationException.InvalidRequest:
+                    return RemoteConnectionState.ErrorInvalidRequest;
+                case ModbusCommunicationException.NoConnection:
+                    return RemoteConnectionState.ErrorNoConnection;
+                default:
+                    return RemoteConnectionState.ErrorModbusGeneric;
+            }
         }
 
         /// <summary>

@@ -134,22 +134,16 @@ namespace CompressorData.Remote
             lock (ExchangeLock)
             {
                 var baudRate = serial.BaudRate;
-                void Reopen(int rate)
-                {
-                    serial.Disconnect();
-                    serial.BaudRate = rate;
-                    serial.Connect();
-                }
                 foreach (var rate in baudRates)
                 {
-                    Reopen(rate);
+                    Reopen(serial, rate);
                     serial.ReadTimeout = ModbusSerialConnection.TIMEOUT_SEARCH;
                     found.AddRange(DetectSlaves(queryAddress, slaveAddresses, new ModbusClient
                     {
                         SerialPort = serial.PortName, BaudRate = rate, Parity = serial.Parity, StopBits = serial.StopBits, DataBits = serial.DataBits
                     }));
                 }
-                Reopen(baudRate);
+                Reopen(serial, baudRate);
             }
             var recent = RecentConnections;
             foreach (ModbusClient client in found)
@@ -164,6 +158,16 @@ namespace CompressorData.Remote
             using (var writer = XmlWriter.Create(FILENAME_RECENT_CONNECTIONS))
                 new XmlSerializer(typeof (ModbusClientCollection)).Serialize(writer, recent);
             return found;
+        }
+
+        /// <summary>
+        ///     Closes <paramref name="serial" /> and opens it again at <paramref name="rate" />
+        /// </summary>
+        private static void Reopen(ModbusSerialConnection serial, int rate)
+        {
+            serial.Disconnect();
+            serial.BaudRate = rate;
+            serial.Connect();
         }
     }
 }

@@ -1,7 +1,7 @@
 namespace CompressorData.Model.UnitConversion.Types
 {
     /// <summary>
-    /// Float variable adding no members to CompressorVariable&lt;float&gt;.
+    /// Float variable of CompressorVariable&lt;float&gt;, written with three decimals.
     /// </summary>
     public class Decimal3 : CompressorVariable<float>
     {
