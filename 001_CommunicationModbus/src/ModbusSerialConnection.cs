@@ -58,6 +58,11 @@ namespace Communication.Modbus
         while (length > 0)
         {
           int count = thePort.Read(buffer, offset, length);
+          if (count == 0)
+          {
+            // A line that has gone away reads nothing at once, where a live one waits: no connection.
+            throw new NoConnectionException();
+          }
           offset += count;
           length -= count;
         }
@@ -84,11 +89,19 @@ namespace Communication.Modbus
     }
 
     /// <summary>
-    /// Drops what is left of an earlier reply, then writes the message with its CRC.
+    /// Drops what is left of an earlier reply, then writes the message with its CRC; a port that has
+    /// gone away is no connection.
     /// </summary>
     public override void Send(byte[] buffer)
     {
-      thePort.DiscardInBuffer();
+      try
+      {
+        thePort.DiscardInBuffer();
+      }
+      catch (IOException)
+      {
+        throw new NoConnectionException();
+      }
       AddMessageFrame(ref buffer);
       Write(buffer);
     }

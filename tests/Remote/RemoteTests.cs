@@ -20,11 +20,19 @@ namespace Tests.Remote
   using Tests.Modbus;
   using Xunit;
 
-  public class RemoteFixture : StandInFixture, IDisposable
+  /// <summary>The stand-in seeded with the model's registers.</summary>
+  public class ModelStandInFixture : StandInFixture
+  {
+    public ModelStandInFixture() : base(Path.Combine(Root, "stubs/CompressorStandIn/model-registers.txt"))
+    {
+    }
+  }
+
+  public class RemoteFixture : ModelStandInFixture, IDisposable
   {
     private readonly Process server;
 
-    public RemoteFixture() : base(Path.Combine(Root, "stubs/CompressorStandIn/model-registers.txt"))
+    public RemoteFixture()
     {
       ServerPort = FreeTcpPort();
       server = PtyPair.Start("mono", $"\"{Path.Combine(Root, "stubs/RemoteServer/bin/Debug/net48/RemoteServer.exe")}\" --tcp {ServerPort} --serial \"{SerialPort}\"");
@@ -240,6 +248,28 @@ namespace Tests.Remote
       listener.Stop();
       remote.CompressorModel = new CompressorModel();
       Assert.True(closed.Wait(5000));
+    }
+
+    [Fact]
+    public void ALostSerialLineIsCountedUntilThePortCloses()
+    {
+      var remote = new RemoteCompressorSerial();
+      var errors = new System.Collections.Generic.List<RemoteConnectionState>();
+      var closed = new ManualResetEventSlim();
+      remote.CommunicationError += e => errors.Add(e.ConnectionState);
+      remote.Disconnected += e => closed.Set();
+      using (var device = new ModelStandInFixture())
+      {
+        remote.OpenPort(device.SerialPort, 38400, Parity.None, StopBits.One, 8);
+        remote.SlaveAddress = StandInFixture.Slave;
+        var sampled = new ManualResetEventSlim();
+        remote.PollSampleComplete += sampled.Set;
+        remote.CompressorModel = new CompressorModel();
+        Assert.True(sampled.Wait(5000));
+      }
+      Assert.True(closed.Wait(20000));
+      Assert.Contains(RemoteConnectionState.ErrorNoConnection, errors);
+      Assert.Equal(RemoteCompressorBase.MaxInvalidResponseCount, errors.Count);
     }
   }
 }
