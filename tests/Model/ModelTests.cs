@@ -66,6 +66,13 @@ namespace Tests.Model
             Assert.Same(shaft, model.Registers[0].Targets.Single());
             Assert.Equal(RestrictionLevel.Denied, model.Registers[0].WriteRestrictionLevel);
             Assert.Equal(RestrictionLevel.None, model.Registers[1].WriteRestrictionLevel);
+
+            var numbered = new DefinitionsModel("<Register Address=\"43000\" /><Register Address=\"47900\" />",
+                "<Variable VariableName=\"Enum\" TypeName=\"EnumMode\" Scale=\"1\"><RegisterReferences><RegisterReference Address=\"43000\" MemberName=\"Source\" /></RegisterReferences><Parameters>Modes=0:A,1:On</Parameters></Variable>" +
+                "<Variable VariableName=\"Indexed\" TypeName=\"IndexedMode\" Mask=\"65535\" Scale=\"1\"><RegisterReferences><RegisterReference Address=\"47900\" MemberName=\"Source\" /></RegisterReferences><Parameters>Modes=0:A,1:On</Parameters></Variable>");
+            numbered.Registers[0].Value = 1;
+            numbered.Registers[1].Value = 1;
+            Assert.Equal(new[] { "On", "On" }, numbered.Variables.Select(variable => variable.ToString()));
         }
 
         [Fact]

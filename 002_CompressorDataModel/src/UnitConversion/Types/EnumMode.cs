@@ -28,7 +28,7 @@ namespace CompressorData.Model.UnitConversion.Types
                     string[] kvp = modestr.Split(':');
                     // Same number:text parsing as IndexedMode; a missing colon throws and
                     // Convert.ToUInt16 rejects a non-numeric or out-of-range number.
-                    results.Add(new ModeStringValue(Convert.ToUInt16(kvp[0]), kvp[1].Substring(2)));
+                    results.Add(new ModeStringValue(Convert.ToUInt16(kvp[0]), kvp[1]));
                 }
                 return results;
             }

@@ -38,9 +38,8 @@ namespace CompressorData.Model.UnitConversion.Types
                 foreach (var modestr in ModeStrings)
                 {
                     string[] kvp = modestr.Split(':');
-                    // Entries read as number:text, and Substring(2) drops the first two characters
-                    // after the colon; an entry without a colon throws on kvp[1].
-                    results.Add(new ModeStringValue(Convert.ToUInt16(kvp[0]), kvp[1].Substring(2)));
+                    // Entries read as number:text; an entry without a colon throws on kvp[1].
+                    results.Add(new ModeStringValue(Convert.ToUInt16(kvp[0]), kvp[1]));
                 }
                 return results;
             }
