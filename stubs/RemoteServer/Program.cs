@@ -1,4 +1,4 @@
-// Stand-in for the remote server program, which this machine lacks: built on 003's ServerBase, it
+// Stand-in for the remote server program, which this machine lacks: built on CompressorData.Remote's ServerBase, it
 // shares the serial lines it is given with its clients over TCP on 127.0.0.1. Server messages list
 // those lines, open and close one (a RemoteCompressorSerial for each client), detect the compressors
 // on it and list the recent ones; a Modbus TCP request passes through the open line as Modbus RTU and

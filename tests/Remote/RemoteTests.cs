@@ -1,4 +1,4 @@
-// Tests of 003's remote connections against the stand-in compressor (tests/Modbus/StandInFixture.cs)
+// Tests of CompressorData.Remote's remote connections against the stand-in compressor (tests/Modbus/StandInFixture.cs)
 // seeded with the model's registers (stubs/CompressorStandIn/model-registers.txt), and the stand-in
 // remote server (stubs/RemoteServer) sharing the program's end of the pty pair.
 namespace Tests.Remote
