@@ -11,7 +11,7 @@ namespace Communication.Modbus
 	public abstract partial class ModbusConnectionBase  : INotifyPropertyChanged , IDisposable
 	{
     #region Auxiliary Classes
-    private readonly object DESEPRIALIZING_LOCK1 = new object();
+    private readonly object SENDRECEIVE_LOCK = new object();
 
     /// <summary>
     /// supports receiving the message
@@ -279,7 +279,7 @@ namespace Communication.Modbus
     /// </summary>
     public MessageBase SendReceive(MessageBase request)
     {
-      lock (DESEPRIALIZING_LOCK1)
+      lock (SENDRECEIVE_LOCK)
       {
         for (int attempt = 0; ; attempt++)
         {
