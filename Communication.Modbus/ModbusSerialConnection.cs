@@ -167,7 +167,7 @@ namespace Communication.Modbus
     public override string ConnectionInformation
     {
       // Formats with the same key as ModbusClient.FORMAT_TOSTRING; keep the two strings equal.
-      get { return this.ToStringFormated("ModbusClient_ToStringFormat"); }
+      get { return ToStringFormated("ModbusClient_ToStringFormat"); }
     }
 
     public override bool IsConnected
@@ -228,8 +228,8 @@ namespace Communication.Modbus
     /// </summary>
     public override int WriteTimeout
     {
-      get { return this.ReadTimeout; }
-      set { this.ReadTimeout = value; }
+      get { return ReadTimeout; }
+      set { ReadTimeout = value; }
     }
   }
 }

@@ -164,7 +164,7 @@ namespace Communication.Modbus
     public override string ConnectionInformation
     {
       get 
-      { return this.ToStringFormated("ModbusClient_ToStringFormat"); }
+      { return ToStringFormated("ModbusClient_ToStringFormat"); }
     }
 
     public override bool IsConnected

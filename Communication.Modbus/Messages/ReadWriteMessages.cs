@@ -86,7 +86,7 @@ namespace Communication.Modbus.Messages
     protected override int MessageSize
     {
       // Grows with the payload; example: 3 registers give ByteCount 6, so size is 7 + 6 = 13.
-      get { return OFFSET_DATA + this.ByteCount; }
+      get { return OFFSET_DATA + ByteCount; }
     }
 
     public WriteMultipleRequest()
