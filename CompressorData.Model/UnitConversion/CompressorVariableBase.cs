@@ -219,17 +219,14 @@ namespace CompressorData.Model.UnitConversion
                 {
                     // Returns fresh copies with the first constructor argument true, and gives an
                     // empty array when ParameterProperties is null.
-                    List<ParameterProperty> ppl = (ParameterProperties != null) ?
+                    List<ParameterProperty> parameters = (ParameterProperties != null) ?
                         ParameterProperties : new List<ParameterProperty>();
-                    List<ParameterProperty> BProp = new List<ParameterProperty>();
-                    foreach (ParameterProperty PP in ppl)
+                    List<ParameterProperty> copies = new List<ParameterProperty>();
+                    foreach (ParameterProperty parameter in parameters)
                     {
-                        BProp.Add(new ParameterProperty(true, PP.Flg, PP.Source, PP.Name));
+                        copies.Add(new ParameterProperty(true, parameter.Flg, parameter.Source, parameter.Name));
                     }
-                    ParameterProperty[] pp = new ParameterProperty[BProp.Count];
-                    pp = BProp.ToArray();
-
-                    return pp;
+                    return copies.ToArray();
                 }
                 catch (Exception ex)
                 {
