@@ -15,7 +15,7 @@ namespace CompressorData.Model.UnitConversion.Types
             {
                 // Gives each address in decimal and hex, like "16 (0x0010); 17 (0x0011)";
                 // Aggregate throws when there are no addresses.
-                return this.Addresses.Select(address => string.Format("{0} (0x{0:X4})", address)).Aggregate((seed, next) => string.Format("{0}; {1}", seed, next));
+                return Addresses.Select(address => string.Format("{0} (0x{0:X4})", address)).Aggregate((seed, next) => string.Format("{0}; {1}", seed, next));
             }
         }
         [GeneratedProperty(GeneratedProperty.VariablePropertyType.Mask)]
