@@ -24,7 +24,7 @@ namespace CompressorData.Model.UnitConversion.Types
         /// </summary>
         public override object Value
         {
-            get { return _serial = string.Format(Format, Part1.Value, Part2.Value, Part3.Value, Part4.Value); }
+            get { return string.Format(Format, Part1.Value, Part2.Value, Part3.Value, Part4.Value); }
             set { SetRawValue(Numbers(value, 4)); }
         }
         public override string ToString() => (string)Value;
