@@ -68,7 +68,7 @@ namespace CompressorData.Remote
                 // Building an XmlSerializer for a type on every call has a real cost, so callers
                 // should cache the result instead of reading it in a loop.
                 var formatter = new XmlSerializer(typeof (ModbusClientCollection));
-                ModbusClientCollection temp;
+                ModbusClientCollection connections;
                 // Any failure is treated as "no history", including a missing file, XML that
                 // cannot be read and schema mismatches. Callers always get a non-null, possibly
                 // empty collection.
@@ -78,16 +78,16 @@ namespace CompressorData.Remote
                     // is not kept locked.
                     using (var reader = XmlReader.Create(FILENAME_RECENT_CONNECTIONS, settings))
                     {
-                        temp = (ModbusClientCollection) formatter.Deserialize(reader);
+                        connections = (ModbusClientCollection) formatter.Deserialize(reader);
                     }
                 }
                 catch (Exception)
                 {
                     // a file doesnt exist here as if we are null     
-                    temp = new ModbusClientCollection();
+                    connections = new ModbusClientCollection();
                 }
                 // ok, return it	
-                return temp;
+                return connections;
             }
         }
 
