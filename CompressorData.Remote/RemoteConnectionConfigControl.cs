@@ -54,10 +54,9 @@ namespace CompressorData.Remote
             {
                 var type = GetType();
                 // get the attributes
-                var value = (RemoteCommunicationConfig) Attribute.GetCustomAttribute(type, typeof (RemoteCommunicationConfig));
                 // Null when the concrete control carries no RemoteCommunicationConfig attribute,
                 // so callers must check before using it.
-                return value;
+                return (RemoteCommunicationConfig) Attribute.GetCustomAttribute(type, typeof (RemoteCommunicationConfig));
             }
         }
 
