@@ -1,5 +1,3 @@
-#pragma warning disable 1591
-
 namespace Lang.en {
     public partial class _default {
         
@@ -1234,5 +1232,3 @@ namespace Lang.en {
         }
     }
 }
-
-#pragma warning restore 1591

@@ -1,5 +1,3 @@
-#pragma warning disable 1591
-
 namespace Lang.en {
     
     
@@ -639,5 +637,3 @@ namespace Lang.en {
         }
     }
 }
-
-#pragma warning restore 1591
