@@ -1,7 +1,4 @@
 namespace Lang.en {
-    using System;
-    
-    
     public partial class _default {
         
         /// <summary>

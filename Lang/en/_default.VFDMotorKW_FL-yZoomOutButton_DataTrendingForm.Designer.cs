@@ -1,9 +1,4 @@
 namespace Lang.en {
-    
-    
-    /// <summary>
-    ///   A strongly-typed resource class, for looking up localized strings, etc.
-    /// </summary>
     public partial class _default {
         
         /// <summary>

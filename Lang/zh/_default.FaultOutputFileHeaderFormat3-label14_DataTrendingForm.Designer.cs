@@ -1,11 +1,4 @@
 namespace Lang.zh {
-    /// <summary>
-    ///   指定类型的强类型资源类。
-    /// </summary>
-    // 此类是由 StronglyTypedResourceBuilder
-    // 类通过类似于 ResGen 或 Visual Studio 的工具自动生成的。
-    // 若要添加或移除成员，请编辑 .ResX 文件，然后重新运行 ResGen
-    // (以 /str 作为命令选项)，或重新生成 VS 项目。
     public partial class _default {
         
         /// <summary>

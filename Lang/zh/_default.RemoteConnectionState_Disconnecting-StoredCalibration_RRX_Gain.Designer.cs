@@ -1,7 +1,4 @@
 namespace Lang.zh {
-    /// <summary>
-    ///   A strongly-typed resource class, for looking up localized strings, etc.
-    /// </summary>
     public partial class _default {
         
         public static string RemoteConnectionState_Disconnecting {
