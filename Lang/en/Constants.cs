@@ -76,7 +76,7 @@ namespace Lang.en
             public const string MODES_VOLTAGE_SELECTION = @"\None/|\Voltage Selection Option 1/|\Voltage Selection Option 2/|\Voltage Selection Option 3/|\Voltage Selection Option 4/|\Voltage Selection Option 5/";
 
             /// <summary>
-            /// The status modes of the Guide Line Controller
+            /// The status modes of the GreenLight controller.
             /// </summary>
             public const string GL_CONTROL_STATUS = @"\Idle/|\No Source Privilege/|\Initializing/|\Normal Operation/|\Manual Operation/|\Waiting For Interlock/|\Lockout/|\Demand Disabled/|\At Maximum Capacity/|\At Minimum Capacity/|\Shutdown Sequence Active/|\Fault/|\MotorStator too Hot/|\Unknown/|\Unknown/|\Unknown/|\Unknown/";
 
